@@ -28,7 +28,7 @@ public static partial class Parse
     /// Shared filler for tree slots that have no content, such as unused parts of the datacon and
     /// function layouts.
     /// </summary>
-    private static Ast.raw_exp EmptyRList()
+    private static Ast.raw_exp EmptyRListNode()
     {
         return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Empty);
     }
@@ -305,7 +305,7 @@ public static partial class Parse
     }
 
     /// <summary>
-    /// This is a parser action, separate from the EmptyRList helper method. It produces the same
+    /// This is a parser action, separate from the EmptyRListNode helper method. It produces the same
     /// value: an RList node holding no elements.
     /// </summary>
     [System.Serializable]
@@ -361,13 +361,13 @@ public static partial class Parse
             // field. The keyword location comes from the datacon token, and the colon location is
             // read but not stored.
             return Ast.raw_exp.NewRList(RawList(
-                EmptyRList(),
+                EmptyRListNode(),
                 Ast.raw_exp.NewRDecl(dataconLoc, "datacon"),
                 Ast.raw_exp.NewRId(id.Item1, id.Item2),
                 Ast.raw_exp.NewRList(typeParams),
-                EmptyRList(),
+                EmptyRListNode(),
                 type,
-                EmptyRList()));
+                EmptyRListNode()));
         }
     }
 
@@ -468,7 +468,7 @@ public static partial class Parse
                 Ast.raw_exp.NewRList(typeParams),
                 Ast.raw_exp.NewRList(parameters),
                 resultType,
-                EmptyRList())));
+                EmptyRListNode())));
         }
     }
 
@@ -500,7 +500,7 @@ public static partial class Parse
                 Ast.raw_exp.NewRList(typeParams),
                 Ast.raw_exp.NewRList(parameters),
                 resultType,
-                EmptyRList())));
+                EmptyRListNode())));
             // The current declaration goes first and the declarations parsed after it follow, so
             // source order is kept. The body slot is an empty RList here as well, and input 9 is
             // the rest of the list, not a body.

@@ -7,7 +7,7 @@ using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Text.Lexing;
 using Microsoft.FSharp.Text.Parsing;
-using Ast;
+using static Ast;
 
 
 

@@ -130,7 +130,7 @@ public static partial class Parse
     /// Number of parser states, which is the number of rows in the action table. It must match the
     /// row count of _fsyacc_actionTableRowOffsets.
     /// </summary>
-    public static int _fsyacc_action_rows => 271;
+    public static int _fsyacc_action_rows => 270;
 
     public static ushort[] _fsyacc_actionTableElements => ParserData.ParseTables.ActionTableElements;
 

@@ -226,9 +226,9 @@ public static partial class Parse
             }
         }
 
-        public class IF : token
+        public class IfKeyword : token
         {
-            internal IF(Ast.Location item)
+            internal IfKeyword(Ast.Location item)
                 : base(16)
             {
                 this.item = item;

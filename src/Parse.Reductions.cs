@@ -1,0 +1,349 @@
+using Microsoft.FSharp.Collections;
+using Microsoft.FSharp.Core;
+using Microsoft.FSharp.Text.Parsing;
+
+/// <summary>
+/// Productions 25 to 51 (see Parse.y): the rest of the any list and the nine exp productions.
+/// </summary>
+public static partial class Parse
+{
+    internal sealed partial class DefaultAction : FSharpFunc<IParseState, object>
+    {
+        /// <summary>
+        /// any: REC any
+        /// </summary>
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("rec", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction26 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("val", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction27 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("type", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction28 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("Type", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction29 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("=", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction30 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("|", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction31 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("->", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction32 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("~>", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction33 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("+", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction34 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("$", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction35 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("#", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction36 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("#.", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction37 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("<:", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction38 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons("u#", ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction39 : FSharpFunc<IParseState, object>
+    {
+        /// <summary>
+        /// any: QUALIFIER any. A token with a payload contributes its text.
+        /// </summary>
+        public override object Invoke(IParseState parseState)
+        {
+            System.Tuple<Ast.Location, string> ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<System.Tuple<Ast.Location, string>>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons(ast1.Item2, ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction40 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            System.Tuple<Ast.Location, string> ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<System.Tuple<Ast.Location, string>>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons(ast1.Item2, ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction41 : FSharpFunc<IParseState, object>
+    {
+        /// <summary>
+        /// any: LITINT any. A token with a payload contributes its text, the digits of the number.
+        /// </summary>
+        public override object Invoke(IParseState parseState)
+        {
+            System.Tuple<Ast.Location, System.Numerics.BigInteger> ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<System.Tuple<Ast.Location, System.Numerics.BigInteger>>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons(ast1.Item2.ToString(), ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction42 : FSharpFunc<IParseState, object>
+    {
+        public override object Invoke(IParseState parseState)
+        {
+            System.Tuple<Ast.Location, string> ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<System.Tuple<Ast.Location, string>>(parseState.GetInput(1));
+            FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return (object)FSharpList<string>.Cons(ast1.Item2, ast2);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction43 : FSharpFunc<IParseState, object>
+    {
+        /// <summary>
+        /// exp: exp1s. The plain case: one expression stays as it is, any other list becomes an RList.
+        /// </summary>
+        public override object Invoke(IParseState parseState)
+        {
+            FSharpList<Ast.raw_exp> exps = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
+            return (object)Parse.rlist_opt(exps);
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction44 : FSharpFunc<IParseState, object>
+    {
+        /// <summary>
+        /// exp: FUN binder1s RARROW exp gives RList [RFun; RList binders; body].
+        /// </summary>
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            FSharpList<Ast.raw_exp> binders = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(2));
+            Ast.Location l2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(3));
+            Ast.raw_exp body = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(4));
+            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRFun(l), FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRList(binders), FSharpList<Ast.raw_exp>.Cons(body, FSharpList<Ast.raw_exp>.Empty))));
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction45 : FSharpFunc<IParseState, object>
+    {
+        /// <summary>
+        /// exp: exp1s RARROW exp gives RList [RArrow; left; right], the tag at the operator. The
+        /// left operand is neatened by rlist_opt like the plain case.
+        /// </summary>
+        public override object Invoke(IParseState parseState)
+        {
+            FSharpList<Ast.raw_exp> left = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
+            Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(2));
+            Ast.raw_exp right = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(3));
+            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRArrow(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(left), FSharpList<Ast.raw_exp>.Cons(right, FSharpList<Ast.raw_exp>.Empty))));
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction46 : FSharpFunc<IParseState, object>
+    {
+        /// <summary>
+        /// exp: exp1s TILDERARROW exp.
+        /// </summary>
+        public override object Invoke(IParseState parseState)
+        {
+            FSharpList<Ast.raw_exp> left = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
+            Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(2));
+            Ast.raw_exp right = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(3));
+            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRTildeArrow(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(left), FSharpList<Ast.raw_exp>.Cons(right, FSharpList<Ast.raw_exp>.Empty))));
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction47 : FSharpFunc<IParseState, object>
+    {
+        /// <summary>
+        /// exp: DOLLARDOLLAR exp gives RList [RDollarDollar; operand].
+        /// </summary>
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            Ast.raw_exp operand = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(2));
+            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRDollarDollar(l), FSharpList<Ast.raw_exp>.Cons(operand, FSharpList<Ast.raw_exp>.Empty)));
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction48 : FSharpFunc<IParseState, object>
+    {
+        /// <summary>
+        /// exp: exp1s PLUS exp.
+        /// </summary>
+        public override object Invoke(IParseState parseState)
+        {
+            FSharpList<Ast.raw_exp> left = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
+            Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(2));
+            Ast.raw_exp right = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(3));
+            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRPlus(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(left), FSharpList<Ast.raw_exp>.Cons(right, FSharpList<Ast.raw_exp>.Empty))));
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction49 : FSharpFunc<IParseState, object>
+    {
+        /// <summary>
+        /// exp: exp1s LBRACE exp RBRACE, a refinement: RList [RRefine; refined; formula], the tag at the brace.
+        /// </summary>
+        public override object Invoke(IParseState parseState)
+        {
+            FSharpList<Ast.raw_exp> refined = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
+            Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(2));
+            Ast.raw_exp formula = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(3));
+            Ast.Location l2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(4));
+            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRRefine(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(refined), FSharpList<Ast.raw_exp>.Cons(formula, FSharpList<Ast.raw_exp>.Empty))));
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction50 : FSharpFunc<IParseState, object>
+    {
+        /// <summary>
+        /// exp: exp1s ASCRIBED exp.
+        /// </summary>
+        public override object Invoke(IParseState parseState)
+        {
+            FSharpList<Ast.raw_exp> left = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
+            Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(2));
+            Ast.raw_exp right = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(3));
+            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRAscribed(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(left), FSharpList<Ast.raw_exp>.Cons(right, FSharpList<Ast.raw_exp>.Empty))));
+        }
+    }
+
+    [System.Serializable]
+    internal sealed class Reduction51 : FSharpFunc<IParseState, object>
+    {
+        /// <summary>
+        /// exp: DECREASES exp.
+        /// </summary>
+        public override object Invoke(IParseState parseState)
+        {
+            Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
+            Ast.raw_exp operand = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(2));
+            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRDecreases(l), FSharpList<Ast.raw_exp>.Cons(operand, FSharpList<Ast.raw_exp>.Empty)));
+        }
+    }
+}
