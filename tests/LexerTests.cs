@@ -30,6 +30,12 @@ public class LexerTests
         Assert.Equal(new Ast.Location("", 1, 15, 14), Parse._fsyacc_dataOfToken(tokens[8]));
         Assert.Equal(new Ast.Location("", 2, 3, 19), Parse._fsyacc_dataOfToken(tokens[10]));
         Assert.Equal(new Ast.Location("", 2, 6, 22), Parse._fsyacc_dataOfToken(tokens[11]));
+        foreach (string text in new[] { "val f :\n  int", "val f :\r\n  int" })
+        {
+            tokens = Lex(text);
+            Assert.Equal("VAL ID SCOLON ID EOF", string.Join(" ", tokens.Select(Parse.token_to_string)));
+            Assert.Equal(Tuple.Create(new Ast.Location("", 2, 3, text.Length - 3), "int"), Parse._fsyacc_dataOfToken(tokens[3]));
+        }
     }
 
     [Fact]

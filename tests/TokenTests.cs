@@ -76,6 +76,7 @@ public class TokenTests
         for (int production = 123; production <= 128; production++)
             Assert.Equal(Parse.nonTerminalId.NONTERM_decls, Parse.prodIdxToNonTerminal(production));
         Assert.ThrowsAny<Exception>(() => Parse.prodIdxToNonTerminal(129));
+        Assert.Equal("NONTERM_decls", Parse.prodIdxToNonTerminal(128).ToString());
         Assert.Equal(Parse._fsyacc_reductions().Length, Parse._fsyacc_productionToNonTerminalTable.Length);
         for (int production = 0; production < Parse._fsyacc_reductions().Length; production++)
             Assert.Equal(Parse.prodIdxToNonTerminal(production).Tag, Parse._fsyacc_productionToNonTerminalTable[production]);

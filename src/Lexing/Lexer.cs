@@ -8,7 +8,7 @@ namespace Lexing;
 /// <summary>
 /// The lexer that Parse.start takes: each call returns the next token of the buffer, with the
 /// Ast.Location where its text starts. Whitespace is skipped and a newline starts the next line;
-/// the end of the input gives EOF. A colon with whitespace on both sides is SCOLON, the colon that
+/// the end of the input gives EOF. A colon with whitespace (a newline too) on both sides is SCOLON, the colon that
 /// ends a declaration's head; any other colon is COLON.
 /// </summary>
 public sealed class Lexer : FSharpFunc<LexBuffer<byte>, Parse.token>
@@ -48,6 +48,8 @@ public sealed class Lexer : FSharpFunc<LexBuffer<byte>, Parse.token>
 				case LexerTables.Colon:
 					return Parse.token.NewCOLON(location);
 				case LexerTables.SpacedColon:
+					if (text.EndsWith("\n"))
+						lexbuf.EndPos = lexbuf.EndPos.NextLine;
 					return spaced ? Parse.token.NewSCOLON(location) : Parse.token.NewCOLON(location);
 			}
 			if (rule - LexerTables.FirstPunctuation < LexerTables.Punctuation.Length)

@@ -18,7 +18,7 @@ internal static partial class LexerTables
 	// number wins.
 	internal const int Whitespace = 0, Newline = 1, EndOfInput = 2, String = 3, Integer = 4, Meta = 5, Word = 6, Colon = 7, SpacedColon = 8, FirstPunctuation = 9;
 
-	private static readonly string[] FixedRules = { "[ \t\r]+", "\n", null, "\"[^\"\n]*\"", "[0-9]+", "Meta_[A-Za-z0-9_]*", "[A-Za-z_][A-Za-z0-9_'.]*", ":", ":[ \t]" };
+	private static readonly string[] FixedRules = { "[ \t\r]+", "\n", null, "\"[^\"\n]*\"", "[0-9]+", "Meta_[A-Za-z0-9_]*", "[A-Za-z_][A-Za-z0-9_'.]*", ":", ":[ \t\r\n]" };
 
 	internal static readonly (string Spelling, Func<Ast.Location, Parse.token> Make)[] Punctuation =
 	{
