@@ -8,8 +8,8 @@ namespace Lexing;
 /// <summary>
 /// The lexer that Parse.start takes: each call returns the next token of the buffer, with the
 /// Ast.Location where its text starts. Whitespace is skipped and a newline starts the next line;
-/// the end of the input gives EOF. A colon with whitespace (a newline too) on both sides is SCOLON, the colon that
-/// ends a declaration's head; any other colon is COLON.
+/// the end of the input gives EOF. A colon with whitespace (a newline too) on both sides is SCOLON,
+/// the colon that ends a declaration's head; any other colon is COLON.
 /// </summary>
 public sealed class Lexer : FSharpFunc<LexBuffer<byte>, Parse.token>
 {
