@@ -84,7 +84,8 @@ public static partial class Ast
 
     /// <summary>
     /// A node of the raw syntax tree built by the parser actions. Each case is a nested class with
-    /// its own tag; ordering and hashing are in ast.2.cs, equality here agrees with them.
+    /// its own tag; ordering and hashing are in Ast.raw_exp.OrderingAndHashing.cs, equality here
+    /// agrees with them.
     /// </summary>
     [Serializable]
     [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
@@ -681,7 +682,8 @@ public static partial class Ast
         public int CompareTo(raw_exp obj) { return CompareTo(obj, LanguagePrimitives.GenericComparer); }
 
         /// <summary>
-        /// An argument of another type throws InvalidCastException, as in ast.2.cs.
+        /// An argument of another type throws InvalidCastException, as in
+        /// Ast.raw_exp.OrderingAndHashing.cs.
         /// </summary>
         public int CompareTo(object obj) { return CompareTo((raw_exp)obj, LanguagePrimitives.GenericComparer); }
 

@@ -8,9 +8,9 @@ using Microsoft.FSharp.Core;
 public static partial class Parse
 {
     /// <summary>
-    /// The rest of the token union that Parse.8.cs begins: Tag, the Is tests from EXISTS and the
-    /// factories from REQUIRES on, the union's equality and ordering members, and the case classes
-    /// that no other file declares. Factory index, Is test, base(n) and Field index agree for every
+    /// The rest of the token union that Parse.TablesAndTokenFactories.cs begins: Tag, the Is tests
+    /// from EXISTS and the factories from REQUIRES on, the union's equality and ordering members,
+    /// and the case classes that no other file declares. Factory index, Is test, base(n) and Field index agree for every
     /// case.
     /// </summary>
     public partial class token : IEquatable<token>, IStructuralEquatable, IComparable<token>, IComparable, IStructuralComparable
@@ -18,7 +18,7 @@ public static partial class Parse
         [DebuggerNonUserCode, DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public int Tag { [DebuggerNonUserCode] get { return _tag; } }
 
-        // Parse.8.cs ends with NewEXISTS; its Is test follows here.
+        // Parse.TablesAndTokenFactories.cs ends with NewEXISTS; its Is test follows here.
         [DebuggerNonUserCode, DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public bool IsEXISTS { [DebuggerNonUserCode] get { return this.Tag == 13; } }
 
@@ -436,9 +436,10 @@ public static partial class Parse
         [DebuggerNonUserCode, DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public bool IsID { [DebuggerNonUserCode] get { return this.Tag == 82; } }
 
-        // Union members. Tokens of different kinds are told apart by tag here; the helpers in
-        // Parse.2.cs to Parse.6.cs are called only for two tokens of the same tag, because they
-        // cast the second token to the case of the first. A null sorts before any token.
+        // Union members. Tokens of different kinds are told apart by tag here; the comparison,
+        // hash and equality helpers (Parse.CompareTokens.cs to Parse.TagOfTokenAndTokenEquals.cs)
+        // are called only for two tokens of the same tag, because they cast the second token to
+        // the case of the first. A null sorts before any token.
         public int CompareTo(token obj) { if (this != null) { if (obj != null) { int a = this._tag; int b = obj._tag; if (a == b) return CompareTokens(this, obj, null); return a - b; } return 1; } if (obj != null) return -1; return 0; }
 
         public int CompareTo(object obj) { return this.CompareTo((token)obj); }
@@ -456,7 +457,7 @@ public static partial class Parse
         public sealed override bool Equals(object obj) { token a = obj as token; if (a != null) return this.Equals(a); return false; }
 
         /// <summary>
-        /// Parse.9.cs declares ATTRIBUTES' Item; its field and constructor are here.
+        /// Parse.token.KeywordCases.cs declares ATTRIBUTES' Item; its field and constructor are here.
         /// </summary>
         [Serializable, SpecialName]
         public partial class ATTRIBUTES : token

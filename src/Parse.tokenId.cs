@@ -6,9 +6,9 @@ using Microsoft.FSharp.Core;
 public static partial class Parse
 {
     /// <summary>
-    /// The part of tokenId that Parse.fs.2.cs and Parse.10.cs lack: the tag, the constructor, one
-    /// shared instance per case (tags 0 to 84 in union order) and the cases TOKEN_EOF to
-    /// TOKEN_MODULE.
+    /// The part of tokenId that Parse.tokenId.KeywordAndOperatorCases.cs and
+    /// Parse.tokenId.PunctuationCasesAndMembers.cs lack: the tag, the constructor, one shared
+    /// instance per case (tags 0 to 84 in union order) and the cases TOKEN_EOF to TOKEN_MODULE.
     /// </summary>
     [Serializable]
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet = System.Runtime.InteropServices.CharSet.Auto)]

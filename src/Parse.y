@@ -1,7 +1,7 @@
 /* The grammar of one declaration, from which ParserData.cs is generated (see gen_tables.py and the
-   README). Rules are numbered in the order of Parse._fsyacc_reductions() in Parse.8.cs: bison's rule 0,
-   $accept, is the start production (AcceptAction), rule 1 is start, and so on up to rule 128. The right-
-   hand sides follow what each reduction reads through GetInput and the node it builds. Tokens are
+   README). Rules are numbered in the order of Parse._fsyacc_reductions() in
+   Parse.TablesAndTokenFactories.cs: bison's rule 0, $accept, is the start production (AcceptAction),
+   rule 1 is start, and so on up to rule 128. The right-hand sides follow what each reduction reads through GetInput and the node it builds. Tokens are
    declared in tag order (Parse.tagOfToken); EOF, tag 0, is a real token that the lexer gives at the end
    of the text, and bison's $end is the engine's end-of-input tag 85.
 

@@ -1,6 +1,7 @@
 #!/usr/bin/env python3
 """Turns bison's automaton (bison --xml) for Parse.y into ParserData.cs, the parse tables that
-Parse.8.cs reads. Usage: python3 gen_tables.py Parse.xml Parse.y > ParserData.cs
+Parse.TablesAndTokenFactories.cs reads.
+Usage: python3 gen_tables.py Parse.xml Parse.y > ParserData.cs
 
 Layout (the engine in stubs/FsLexYacc.Runtime reads it): action = kind << 14 | value, kind 0 shift,
 1 reduce, 2 error, 3 accept. Action rows: n, default action, n pairs (terminal tag, action). Goto
