@@ -17,14 +17,12 @@ public static partial class Ast{
             // The cast throws if obj is a non-null value of another type. A null obj becomes a
             // null other and takes the null branches below.
             raw_exp other = (raw_exp)obj;
+            int result;
             // In an instance method this is never null in C#, so the else branch below only
             // matters for a caller that gets here without a real instance.
-            bool hasThis = this != null;
-            int result;
-            if (hasThis)
+            if (this != null)
             {
-                bool hasOther = (object)other != null;
-                if (hasOther)
+                if ((object)other != null)
                 {
                     // The private _tag fields are read for the kind check, while the switch below
                     // uses the Tag property. Both must report the same value, or a node would be
@@ -34,8 +32,7 @@ public static partial class Ast{
                     // Only nodes of the same kind have fields that can be compared directly. Nodes
                     // of different kinds are ordered by tag alone and fall through to the
                     // subtraction below.
-                    bool sameTag = tag == otherTag;
-                    if (sameTag)
+                    if (tag == otherTag)
                     {
                         // Each case casts both nodes to the same case type, which is valid only
                         // because their tags are equal. Adding a kind means adding a case here and
@@ -204,13 +201,11 @@ public static partial class Ast{
                                     // compared only when item1 is equal, giving a lexicographic
                                     // order over the pair.
                                     int order = x.item1.CompareTo(y.item1, comp);
-                                    bool isLess = order < 0;
-                                    if (isLess)
+                                    if (order < 0)
                                     {
                                         return order;
                                     }
-                                    bool isGreater = order > 0;
-                                    if (isGreater)
+                                    if (order > 0)
                                     {
                                         return order;
                                     }
@@ -226,13 +221,11 @@ public static partial class Ast{
                                     RQualifier x = (RQualifier)this;
                                     RQualifier y = (RQualifier)other;
                                     int order = x.item1.CompareTo(y.item1, comp);
-                                    bool isLess = order < 0;
-                                    if (isLess)
+                                    if (order < 0)
                                     {
                                         return order;
                                     }
-                                    bool isGreater = order > 0;
-                                    if (isGreater)
+                                    if (order > 0)
                                     {
                                         return order;
                                     }
@@ -249,13 +242,11 @@ public static partial class Ast{
                                     IntExp x = (IntExp)this;
                                     IntExp y = (IntExp)other;
                                     int order = x.item1.CompareTo(y.item1, comp);
-                                    bool isLess = order < 0;
-                                    if (isLess)
+                                    if (order < 0)
                                     {
                                         return order;
                                     }
-                                    bool isGreater = order > 0;
-                                    if (isGreater)
+                                    if (order > 0)
                                     {
                                         return order;
                                     }
@@ -269,13 +260,11 @@ public static partial class Ast{
                                     RString x = (RString)this;
                                     RString y = (RString)other;
                                     int order = x.item1.CompareTo(y.item1, comp);
-                                    bool isLess = order < 0;
-                                    if (isLess)
+                                    if (order < 0)
                                     {
                                         return order;
                                     }
-                                    bool isGreater = order > 0;
-                                    if (isGreater)
+                                    if (order > 0)
                                     {
                                         return order;
                                     }
@@ -286,13 +275,11 @@ public static partial class Ast{
                                     IdExp x = (IdExp)this;
                                     IdExp y = (IdExp)other;
                                     int order = x.item1.CompareTo(y.item1, comp);
-                                    bool isLess = order < 0;
-                                    if (isLess)
+                                    if (order < 0)
                                     {
                                         return order;
                                     }
-                                    bool isGreater = order > 0;
-                                    if (isGreater)
+                                    if (order > 0)
                                     {
                                         return order;
                                     }
@@ -319,8 +306,7 @@ public static partial class Ast{
             }
             else
             {
-                bool otherNotNull = (object)other != null;
-                if (otherNotNull)
+                if ((object)other != null)
                 {
                     result = -1;
                 }
@@ -338,9 +324,8 @@ public static partial class Ast{
         /// </summary>
         public int GetHashCode(IEqualityComparer comp)
         {
-            bool hasThis = this != null;
             int result;
-            if (hasThis)
+            if (this != null)
             {
                 // Each case overwrites this 0 with its own tag. A tag with no case would leave the
                 // hash at 0, which is still valid but makes such nodes collide with each other.

@@ -14,9 +14,7 @@ public static partial class Parse
       // empty list becomes an empty RList.
       if (es.TailOrNull != null && es.TailOrNull.TailOrNull == null)
       {
-        Ast.raw_exp e = es.HeadOrDefault;
-
-        return e;
+        return es.HeadOrDefault;
       }
       else
       {
