@@ -694,7 +694,7 @@ public static partial class Ast
         public bool Equals(object obj, IEqualityComparer comp)
         {
             raw_exp other = obj as raw_exp;
-            if ((object)other == null || _tag != other._tag) return false;
+            if (other == null || _tag != other._tag) return false;
             switch (Tag)
             {
                 case 0: return ((LetExp)this).item.Equals(((LetExp)other).item, comp);

@@ -22,7 +22,7 @@ public static partial class Ast{
             // matters for a caller that gets here without a real instance.
             if (this != null)
             {
-                if ((object)other != null)
+                if (other != null)
                 {
                     // The private _tag fields are read for the kind check, while the switch below
                     // uses the Tag property. Both must report the same value, or a node would be
@@ -306,7 +306,7 @@ public static partial class Ast{
             }
             else
             {
-                if ((object)other != null)
+                if (other != null)
                 {
                     result = -1;
                 }
