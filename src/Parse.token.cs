@@ -440,21 +440,21 @@ public static partial class Parse
         // hash and equality helpers (Parse.CompareTokens.cs to Parse.TagOfTokenAndTokenEquals.cs)
         // are called only for two tokens of the same tag, because they cast the second token to
         // the case of the first. A null sorts before any token.
-        public int CompareTo(token obj) { if (this != null) { if (obj != null) { int a = this._tag; int b = obj._tag; if (a == b) return CompareTokens(this, obj, null); return a - b; } return 1; } if (obj != null) return -1; return 0; }
+        public int CompareTo(token obj) { if (this != null) { if (obj != null) { int tag = this._tag; int otherTag = obj._tag; if (tag == otherTag) return CompareTokens(this, obj, null); return tag - otherTag; } return 1; } if (obj != null) return -1; return 0; }
 
         public int CompareTo(object obj) { return this.CompareTo((token)obj); }
 
-        public int CompareTo(object obj, IComparer comp) { token a = (token)obj; if (this != null) { if (a != null) { int b = this._tag; int c = a._tag; if (b == c) return CompareTokens(comp, this, a, null); return b - c; } return 1; } if (a != null) return -1; return 0; }
+        public int CompareTo(object obj, IComparer comp) { token other = (token)obj; if (this != null) { if (other != null) { int tag = this._tag; int otherTag = other._tag; if (tag == otherTag) return CompareTokens(comp, this, other, null); return tag - otherTag; } return 1; } if (other != null) return -1; return 0; }
 
         public int GetHashCode(IEqualityComparer comp) { if (this != null) { return HashToken(comp, this, null); } return 0; }
 
         public sealed override int GetHashCode() { return this.GetHashCode(LanguagePrimitives.GenericEqualityComparer); }
 
-        public bool Equals(object obj, IEqualityComparer comp) { if (this != null) { token a = obj as token; if (a != null) { if (this._tag == a._tag) return AreTokensEqual(this, a, comp, null); return false; } return false; } return obj == null; }
+        public bool Equals(object obj, IEqualityComparer comp) { if (this != null) { token other = obj as token; if (other != null) { if (this._tag == other._tag) return AreTokensEqual(this, other, comp, null); return false; } return false; } return obj == null; }
 
         public bool Equals(token obj) { if (this != null) { if (obj != null) { if (this._tag == obj._tag) return TokenEquals(this, obj, null); return false; } return false; } return obj == null; }
 
-        public sealed override bool Equals(object obj) { token a = obj as token; if (a != null) return this.Equals(a); return false; }
+        public sealed override bool Equals(object obj) { token other = obj as token; if (other != null) return this.Equals(other); return false; }
 
         /// <summary>
         /// Parse.token.KeywordCases.cs declares ATTRIBUTES' Item; its field and constructor are here.
