@@ -73,7 +73,7 @@ namespace Microsoft.FSharp.Text.Parsing
             this.parseError = parseError;
         }
 
-        private sealed class State : IParseState
+        private sealed class ParseState : IParseState
         {
             internal readonly List<object> values = new List<object>();
             internal int first;
@@ -89,7 +89,7 @@ namespace Microsoft.FSharp.Text.Parsing
         public object Interpret<TChar>(FSharpFunc<LexBuffer<TChar>, T> lexer, LexBuffer<TChar> lexbuf, int startState)
         {
             var states = new List<int> { startState };
-            var state = new State();
+            var parseState = new ParseState();
             T token = default(T);
             int tag = 0;
             bool haveLookahead = false;
@@ -124,25 +124,25 @@ namespace Microsoft.FSharp.Text.Parsing
                 {
                     case Shift:
                         states.Add(value);
-                        state.values.Add(tag == endOfInputTag ? null : dataOfToken.Invoke(token));
+                        parseState.values.Add(tag == endOfInputTag ? null : dataOfToken.Invoke(token));
                         haveLookahead = false;
                         break;
                     case Reduce:
                         {
                             int count = reductionSymbolCounts[value];
-                            state.first = state.values.Count - count;
-                            object result = reductions[value].Invoke(state);
-                            state.values.RemoveRange(state.first, count);
+                            parseState.first = parseState.values.Count - count;
+                            object result = reductions[value].Invoke(parseState);
+                            parseState.values.RemoveRange(parseState.first, count);
                             states.RemoveRange(states.Count - count, count);
-                            state.values.Add(result);
+                            parseState.values.Add(result);
                             states.Add(Goto(productionToNonTerminalTable[value], states[states.Count - 1]));
                             break;
                         }
                     case AcceptAction:
-                        state.first = state.values.Count - reductionSymbolCounts[0];
+                        parseState.first = parseState.values.Count - reductionSymbolCounts[0];
                         try
                         {
-                            reductions[0].Invoke(state);
+                            reductions[0].Invoke(parseState);
                         }
                         catch (Accept accept)
                         {
