@@ -48,7 +48,7 @@ internal static partial class LexerTables
 	static LexerTables()
 	{
 		Keywords = SetModule.OfSeq(ReservedWords.Keys.Concat(Effects).Concat(Qualifiers));
-		TokenNames = ListModule.OfSeq(Enumerable.Range(0, 83).Select(tag => Parse.tokenTagToTokenId(tag).ToString().Substring("TOKEN_".Length)));
+		TokenNames = ListModule.OfSeq(Enumerable.Range(0, Parse._fsyacc_tagOfErrorTerminal).Select(tag => Parse.tokenTagToTokenId(tag).ToString().Substring("TOKEN_".Length)));
 		var patterns = FixedRules.Concat(Punctuation.Select(p => string.Concat(p.Spelling.Select(c => "[]\\*+".IndexOf(c) >= 0 ? "\\" + c : c.ToString()))))
 			.Append("[\u0000-\u00ff]").Select(Compile).ToArray();
 
