@@ -184,7 +184,7 @@ public static partial class Parse {
     /// subtraction cannot overflow because tags are small non-negative ints. A null sorts before
     /// any token, and two nulls compare equal.
     /// </summary>
-    public int CompareTo(tokenId obj) { if (this != null) { if (obj != null) { int a = this._tag; int b = obj._tag; if (a == b) return 0; return a - b; } return 1; } if (obj != null) return -1; return 0; }
+    public int CompareTo(tokenId obj) { if (this != null) { if (obj != null) { int thisTag = this._tag; int otherTag = obj._tag; if (thisTag == otherTag) return 0; return thisTag - otherTag; } return 1; } if (obj != null) return -1; return 0; }
     /// <summary>
     /// A null argument casts to a null tokenId, so the result is 1. An argument of another type
     /// throws InvalidCastException.
@@ -195,7 +195,7 @@ public static partial class Parse {
     /// Passing an object that is not a tokenId throws InvalidCastException from the cast instead of
     /// returning a result.
     /// </summary>
-    public  int CompareTo(object obj, System.Collections.IComparer comp) { tokenId a = (tokenId)obj; if (this != null) { if ((tokenId)obj != null) { int b = this._tag; int c = a._tag; if (b == c) return 0; return b - c; } return 1; } if ((tokenId)obj != null) return -1; return 0; }
+    public  int CompareTo(object obj, System.Collections.IComparer comp) { tokenId other = (tokenId)obj; if (this != null) { if ((tokenId)obj != null) { int thisTag = this._tag; int otherTag = other._tag; if (thisTag == otherTag) return 0; return thisTag - otherTag; } return 1; } if ((tokenId)obj != null) return -1; return 0; }
     /// <summary>
     /// The hash is the tag itself, so equal tags always give equal hashes. This matches Equals,
     /// which compares only tags. The comparer argument is not used.
@@ -210,17 +210,17 @@ public static partial class Parse {
     /// An object of another type gives false instead of throwing. Only the tags are compared, so
     /// two separate instances of the same case are equal.
     /// </summary>
-    public  bool Equals(object obj, System.Collections.IEqualityComparer comp) { if (this != null) { tokenId a = obj as tokenId; if (a != null) { int b = this._tag; int c = a._tag; return b == c; } return false; } return obj == null; }
+    public  bool Equals(object obj, System.Collections.IEqualityComparer comp) { if (this != null) { tokenId other = obj as tokenId; if (other != null) { int thisTag = this._tag; int otherTag = other._tag; return thisTag == otherTag; } return false; } return obj == null; }
     /// <summary>
     /// Equality rests only on the tag. Any fields that other cases might carry in other parts of
     /// this partial class play no part here.
     /// </summary>
-    public  bool Equals(tokenId obj) { if (this != null) { if (obj != null) { int a = this._tag; int b = obj._tag; return a == b; } return false; } return obj == null; }
+    public  bool Equals(tokenId obj) { if (this != null) { if (obj != null) { int thisTag = this._tag; int otherTag = obj._tag; return thisTag == otherTag; } return false; } return obj == null; }
     /// <summary>
     /// Null or a non-tokenId argument returns false. Otherwise this goes through the typed Equals,
     /// so both overloads always agree.
     /// </summary>
-    public sealed override bool Equals(object obj) { tokenId a = obj as tokenId; if (a != null) return this.Equals(a); return false; }
+    public sealed override bool Equals(object obj) { tokenId other = obj as tokenId; if (other != null) return this.Equals(other); return false; }
   }
   [Serializable]
   [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
