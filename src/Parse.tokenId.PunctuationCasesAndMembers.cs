@@ -195,7 +195,7 @@ public static partial class Parse {
     /// Passing an object that is not a tokenId throws InvalidCastException from the cast instead of
     /// returning a result.
     /// </summary>
-    public  int CompareTo(object obj, System.Collections.IComparer comp) { tokenId other = (tokenId)obj; if (this != null) { if ((tokenId)obj != null) { int thisTag = this._tag; int otherTag = other._tag; if (thisTag == otherTag) return 0; return thisTag - otherTag; } return 1; } if ((tokenId)obj != null) return -1; return 0; }
+    public  int CompareTo(object obj, System.Collections.IComparer comp) { tokenId other = (tokenId)obj; if (this != null) { if (other != null) { int thisTag = this._tag; int otherTag = other._tag; if (thisTag == otherTag) return 0; return thisTag - otherTag; } return 1; } if (other != null) return -1; return 0; }
     /// <summary>
     /// The hash is the tag itself, so equal tags always give equal hashes. This matches Equals,
     /// which compares only tags. The comparer argument is not used.
