@@ -210,12 +210,12 @@ public static partial class Parse {
     /// An object of another type gives false instead of throwing. Only the tags are compared, so
     /// two separate instances of the same case are equal.
     /// </summary>
-    public  bool Equals(object obj, System.Collections.IEqualityComparer comp) { if (this != null) { tokenId other = obj as tokenId; if (other != null) { int thisTag = this._tag; int otherTag = other._tag; return thisTag == otherTag; } return false; } return obj == null; }
+    public  bool Equals(object obj, System.Collections.IEqualityComparer comp) { if (this != null) { tokenId other = obj as tokenId; if (other != null) { return this._tag == other._tag; } return false; } return obj == null; }
     /// <summary>
     /// Equality rests only on the tag. Any fields that other cases might carry in other parts of
     /// this partial class play no part here.
     /// </summary>
-    public  bool Equals(tokenId obj) { if (this != null) { if (obj != null) { int thisTag = this._tag; int otherTag = obj._tag; return thisTag == otherTag; } return false; } return obj == null; }
+    public  bool Equals(tokenId obj) { if (this != null) { if (obj != null) { return this._tag == obj._tag; } return false; } return obj == null; }
     /// <summary>
     /// Null or a non-tokenId argument returns false. Otherwise this goes through the typed Equals,
     /// so both overloads always agree.
