@@ -10,95 +10,95 @@ public static partial class Parse
     {
         /// <summary>
         /// No case carries data, so each nonterminal gets one shared instance here, handed out by
-        /// the matching static property. The number passed in is the case's tag. Tags run from 0 to
-        /// 24 without gaps, in the order the fields are declared.
+        /// the matching static property. The Tags constant passed in is the case's tag. Tags run
+        /// from 0 to 24 without gaps, in the order the fields are declared.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM__startstart = new nonTerminalId(0);
+        internal static readonly nonTerminalId _unique_NONTERM__startstart = new nonTerminalId(Tags.NONTERM__startstart);
 
         /// <summary>
-        /// Tag 1. The field order fixes the numbering. A symbol inserted in the middle means
-        /// shifting every later tag, its CompilationMapping index and its Is test together, or an
-        /// Is test will answer for the wrong symbol.
+        /// Tag 1. The Tags constants follow the field order. A symbol inserted in the middle means
+        /// shifting every later Tags constant and its CompilationMapping index together, or the
+        /// attribute will name the wrong union case.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_start = new nonTerminalId(1);
+        internal static readonly nonTerminalId _unique_NONTERM_start = new nonTerminalId(Tags.NONTERM_start);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_any = new nonTerminalId(2);
+        internal static readonly nonTerminalId _unique_NONTERM_any = new nonTerminalId(Tags.NONTERM_any);
 
         /// <summary>
         /// The expression symbols exp, exp1 and exp2 take consecutive tags 3, 4 and 5. They are
         /// distinct values, and an Is test for one never matches the others.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_exp = new nonTerminalId(3);
+        internal static readonly nonTerminalId _unique_NONTERM_exp = new nonTerminalId(Tags.NONTERM_exp);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_exp1 = new nonTerminalId(4);
+        internal static readonly nonTerminalId _unique_NONTERM_exp1 = new nonTerminalId(Tags.NONTERM_exp1);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_exp2 = new nonTerminalId(5);
+        internal static readonly nonTerminalId _unique_NONTERM_exp2 = new nonTerminalId(Tags.NONTERM_exp2);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_exp1s = new nonTerminalId(6);
+        internal static readonly nonTerminalId _unique_NONTERM_exp1s = new nonTerminalId(Tags.NONTERM_exp1s);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_pat1 = new nonTerminalId(7);
+        internal static readonly nonTerminalId _unique_NONTERM_pat1 = new nonTerminalId(Tags.NONTERM_pat1);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_pat2 = new nonTerminalId(8);
+        internal static readonly nonTerminalId _unique_NONTERM_pat2 = new nonTerminalId(Tags.NONTERM_pat2);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_binder1 = new nonTerminalId(9);
+        internal static readonly nonTerminalId _unique_NONTERM_binder1 = new nonTerminalId(Tags.NONTERM_binder1);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_binder1s = new nonTerminalId(10);
+        internal static readonly nonTerminalId _unique_NONTERM_binder1s = new nonTerminalId(Tags.NONTERM_binder1s);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_ids_commas = new nonTerminalId(11);
+        internal static readonly nonTerminalId _unique_NONTERM_ids_commas = new nonTerminalId(Tags.NONTERM_ids_commas);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_attr = new nonTerminalId(12);
+        internal static readonly nonTerminalId _unique_NONTERM_attr = new nonTerminalId(Tags.NONTERM_attr);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_attrs = new nonTerminalId(13);
+        internal static readonly nonTerminalId _unique_NONTERM_attrs = new nonTerminalId(Tags.NONTERM_attrs);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_attrs_opt = new nonTerminalId(14);
+        internal static readonly nonTerminalId _unique_NONTERM_attrs_opt = new nonTerminalId(Tags.NONTERM_attrs_opt);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_qualifier = new nonTerminalId(15);
+        internal static readonly nonTerminalId _unique_NONTERM_qualifier = new nonTerminalId(Tags.NONTERM_qualifier);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_qualifiers = new nonTerminalId(16);
+        internal static readonly nonTerminalId _unique_NONTERM_qualifiers = new nonTerminalId(Tags.NONTERM_qualifiers);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_category = new nonTerminalId(17);
+        internal static readonly nonTerminalId _unique_NONTERM_category = new nonTerminalId(Tags.NONTERM_category);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_ids_comma = new nonTerminalId(18);
+        internal static readonly nonTerminalId _unique_NONTERM_ids_comma = new nonTerminalId(Tags.NONTERM_ids_comma);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_ids_comma_opt = new nonTerminalId(19);
+        internal static readonly nonTerminalId _unique_NONTERM_ids_comma_opt = new nonTerminalId(Tags.NONTERM_ids_comma_opt);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_udecls = new nonTerminalId(20);
+        internal static readonly nonTerminalId _unique_NONTERM_udecls = new nonTerminalId(Tags.NONTERM_udecls);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_body_opt = new nonTerminalId(21);
+        internal static readonly nonTerminalId _unique_NONTERM_body_opt = new nonTerminalId(Tags.NONTERM_body_opt);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_datacon = new nonTerminalId(22);
+        internal static readonly nonTerminalId _unique_NONTERM_datacon = new nonTerminalId(Tags.NONTERM_datacon);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_datacons = new nonTerminalId(23);
+        internal static readonly nonTerminalId _unique_NONTERM_datacons = new nonTerminalId(Tags.NONTERM_datacons);
 
         /// <summary>
         /// Tag 24 is the highest in use, so the tags span 25 values in all.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly nonTerminalId _unique_NONTERM_decls = new nonTerminalId(24);
+        internal static readonly nonTerminalId _unique_NONTERM_decls = new nonTerminalId(Tags.NONTERM_decls);
 
         /// <summary>
         /// Internal, so code outside the assembly cannot make a value with a tag of its own
@@ -134,12 +134,12 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM__startstart
         {
-            get { return Tag == 0; }
+            get { return Tag == Tags.NONTERM__startstart; }
         }
 
         /// <summary>
-        /// Each later case repeats this pattern: the attribute index, the field's constructor
-        /// argument and the number its Is test compares against are the same value.
+        /// Each later case repeats this pattern: the attribute index equals the Tags constant that
+        /// the field's constructor argument and its Is test use.
         /// </summary>
         [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -153,7 +153,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_start
         {
-            get { return Tag == 1; }
+            get { return Tag == Tags.NONTERM_start; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
@@ -168,7 +168,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_any
         {
-            get { return Tag == 2; }
+            get { return Tag == Tags.NONTERM_any; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
@@ -183,7 +183,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_exp
         {
-            get { return Tag == 3; }
+            get { return Tag == Tags.NONTERM_exp; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 4)]
@@ -198,7 +198,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_exp1
         {
-            get { return Tag == 4; }
+            get { return Tag == Tags.NONTERM_exp1; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 5)]
@@ -213,7 +213,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_exp2
         {
-            get { return Tag == 5; }
+            get { return Tag == Tags.NONTERM_exp2; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 6)]
@@ -228,7 +228,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_exp1s
         {
-            get { return Tag == 6; }
+            get { return Tag == Tags.NONTERM_exp1s; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 7)]
@@ -243,7 +243,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_pat1
         {
-            get { return Tag == 7; }
+            get { return Tag == Tags.NONTERM_pat1; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 8)]
@@ -258,7 +258,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_pat2
         {
-            get { return Tag == 8; }
+            get { return Tag == Tags.NONTERM_pat2; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 9)]
@@ -273,7 +273,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_binder1
         {
-            get { return Tag == 9; }
+            get { return Tag == Tags.NONTERM_binder1; }
         }
 
         /// <summary>
@@ -292,7 +292,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_binder1s
         {
-            get { return Tag == 10; }
+            get { return Tag == Tags.NONTERM_binder1s; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 11)]
@@ -307,7 +307,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_ids_commas
         {
-            get { return Tag == 11; }
+            get { return Tag == Tags.NONTERM_ids_commas; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 12)]
@@ -322,7 +322,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_attr
         {
-            get { return Tag == 12; }
+            get { return Tag == Tags.NONTERM_attr; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 13)]
@@ -337,7 +337,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_attrs
         {
-            get { return Tag == 13; }
+            get { return Tag == Tags.NONTERM_attrs; }
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_attrs_opt
         {
-            get { return Tag == 14; }
+            get { return Tag == Tags.NONTERM_attrs_opt; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 15)]
@@ -370,7 +370,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_qualifier
         {
-            get { return Tag == 15; }
+            get { return Tag == Tags.NONTERM_qualifier; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 16)]
@@ -385,7 +385,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_qualifiers
         {
-            get { return Tag == 16; }
+            get { return Tag == Tags.NONTERM_qualifiers; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 17)]
@@ -400,7 +400,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_category
         {
-            get { return Tag == 17; }
+            get { return Tag == Tags.NONTERM_category; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 18)]
@@ -415,7 +415,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_ids_comma
         {
-            get { return Tag == 18; }
+            get { return Tag == Tags.NONTERM_ids_comma; }
         }
 
         /// <summary>
@@ -434,7 +434,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_ids_comma_opt
         {
-            get { return Tag == 19; }
+            get { return Tag == Tags.NONTERM_ids_comma_opt; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 20)]
@@ -449,7 +449,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_udecls
         {
-            get { return Tag == 20; }
+            get { return Tag == Tags.NONTERM_udecls; }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 21)]
@@ -464,7 +464,7 @@ public static partial class Parse
         [DebuggerNonUserCode]
         public bool IsNONTERM_body_opt
         {
-            get { return Tag == 21; }
+            get { return Tag == Tags.NONTERM_body_opt; }
         }
     }
 }
