@@ -181,14 +181,13 @@ public static partial class Parse
       return Parse.tokenId.TOKEN_LITINT;
     if ((tokenIdx == 82)) 
       return Parse.tokenId.TOKEN_ID;
-    // Tag 83 has to agree with _fsyacc_tagOfErrorTerminal. If the two differ, error recovery will
-    // ask about a tag that this method can't map.
-    if ((tokenIdx == 83)) 
+    // This case reads _fsyacc_tagOfErrorTerminal (83), so the tag that error recovery asks about
+    // is always one this method can map.
+    if ((tokenIdx == _fsyacc_tagOfErrorTerminal)) 
       return Parse.tokenId.TOKEN_error;
-    // The jump from 83 to 85 is deliberate: 85 is the value that _fsyacc_endOfInputTag returns. If
-    // that property changes, this case must change with it, or the end-of-input tag will throw
-    // "bad token".
-    if ((tokenIdx == 85)) 
+    // The jump from 83 to 85 is deliberate: 85 is the value that _fsyacc_endOfInputTag returns.
+    // This case reads that property, so the end-of-input tag never throws "bad token".
+    if ((tokenIdx == _fsyacc_endOfInputTag)) 
       return Parse.tokenId.TOKEN_end_of_input;
     // Any tag without a case ends up here, including 84 and values outside 0 to 85. Callers get a
     // plain Exception, not a specific exception type.
@@ -472,16 +471,15 @@ public static partial class Parse
   }
   
   /// <summary>
-  /// This is the end-of-input tag that the parser tables use. It must stay equal to the number that
-  /// tokenTagToTokenId maps to TOKEN_end_of_input, which is 85.
+  /// This is the end-of-input tag that the parser tables use, 85. tokenTagToTokenId maps it to
+  /// TOKEN_end_of_input.
   /// </summary>
   public static int _fsyacc_endOfInputTag { [System.Diagnostics.DebuggerNonUserCode]get {
       return 85;
     }}
   
   /// <summary>
-  /// This is the tag of the error terminal. It must equal the number that tokenTagToTokenId maps to
-  /// TOKEN_error, which is 83.
+  /// This is the tag of the error terminal, 83. tokenTagToTokenId maps it to TOKEN_error.
   /// </summary>
   public static int _fsyacc_tagOfErrorTerminal { [System.Diagnostics.DebuggerNonUserCode]get {
       return 83;
