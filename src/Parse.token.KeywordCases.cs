@@ -52,8 +52,8 @@ public static partial class Parse
         public class QUALIFIER : token
         {
             /// <summary>
-            /// The constructor is internal, so code outside this assembly can read a token through
-            /// Item but cannot create one.
+            /// The constructor is internal, so code outside this assembly reads a token through
+            /// Item and creates one only through NewQUALIFIER.
             /// </summary>
             internal QUALIFIER(Tuple<Ast.Location, string> item)
                 : base(7)

@@ -119,8 +119,8 @@ public static partial class Parse
             [DebuggerNonUserCode]
             internal PLUS(Ast.Location item) : base(0x38)
             {
-                // Constructors are internal, so only code in this assembly can create a token.
-                // Other code can only read Item.
+                // Constructors are internal, so code outside this assembly creates a token only
+                // through its New factory, such as NewPLUS, and reads it through Item.
                 this.item = item;
             }
 
@@ -557,8 +557,9 @@ public static partial class Parse
         }
 
         /// <summary>
-        /// The bracket, brace and parenthesis tokens take consecutive tags from 0x48 (72) to 0x4c
-        /// (76). Each opener and closer is its own case, so they are told apart by tag alone.
+        /// The bracket, brace and parenthesis tokens take consecutive tags from 0x48 (72) to 77,
+        /// where RPAREN follows in Parse.token.cs. Each opener and closer is its own case, so they
+        /// are told apart by tag alone.
         /// </summary>
         [SpecialName, Serializable, DebuggerDisplay("{__DebugDisplay(),nq}")]
         public class LBRACKET : token
@@ -679,8 +680,8 @@ public static partial class Parse
             [DebuggerNonUserCode]
             internal LPAREN(Ast.Location item) : base(0x4c)
             {
-                // LPAREN holds 0x4c (76), the highest tag among these cases. A new case added
-                // after it would start at 77, with a matching mapping index.
+                // LPAREN holds 0x4c (76), the highest tag among these cases. The next tag, 77,
+                // belongs to RPAREN in Parse.token.cs.
                 this.item = item;
             }
 

@@ -202,8 +202,8 @@ public static partial class Parse {
     /// </summary>
     public  int GetHashCode(System.Collections.IEqualityComparer comp) { if (this != null) { return this._tag; } return 0; }
     /// <summary>
-    /// Hashes through F#'s generic equality comparer, which ends in the tag-based overload above.
-    /// The hash therefore stays consistent with Equals(object).
+    /// Calls the tag-based overload above with F#'s generic equality comparer, which that overload
+    /// ignores. The hash therefore stays consistent with Equals(object).
     /// </summary>
     public sealed override int GetHashCode() { return this.GetHashCode(LanguagePrimitives.GenericEqualityComparer); }
     /// <summary>
