@@ -10,7 +10,7 @@ using Microsoft.FSharp.Text.Parsing;
 
 public static partial class Parse
 {
-    internal sealed partial class EmptyReduction : FSharpFunc<IParseState, object>
+    internal sealed partial class ParenthesizedReduction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// Reduces a bracketed expression (open, body, close) and turns an empty list body into
@@ -84,7 +84,7 @@ public static partial class Parse
     }
 
     [Serializable]
-    internal sealed class ColonSymbolAction : FSharpFunc<IParseState, object>
+    internal sealed class SColonAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -134,7 +134,7 @@ public static partial class Parse
     }
 
     [Serializable]
-    internal sealed class TypedListAction : FSharpFunc<IParseState, object>
+    internal sealed class TypeUniverseAction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// Builds the two-element list [RType; body]; the second symbol is only punctuation and is
@@ -352,7 +352,7 @@ public static partial class Parse
     }
 
     [Serializable]
-    internal sealed class EmptyListAction2 : FSharpFunc<IParseState, object>
+    internal sealed class EmptyBinderListAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {

@@ -49,9 +49,9 @@ public static partial class Parse
     }
 
     [Serializable]
-    internal sealed class LetBlockAltReduction : FSharpFunc<Microsoft.FSharp.Text.Parsing.IParseState, object>
+    internal sealed class LetRecBlockReduction : FSharpFunc<Microsoft.FSharp.Text.Parsing.IParseState, object>
     {
-        internal LetBlockAltReduction()
+        internal LetRecBlockReduction()
         {
         }
 
@@ -364,13 +364,13 @@ public static partial class Parse
     }
 
     [Serializable]
-    internal sealed partial class EmptyReduction : FSharpFunc<Microsoft.FSharp.Text.Parsing.IParseState, object>
+    internal sealed partial class ParenthesizedReduction : FSharpFunc<Microsoft.FSharp.Text.Parsing.IParseState, object>
     {
         /// <summary>
         /// The other part of this class holds the reduction logic; the constructor takes no state,
         /// so one instance can serve every reduction.
         /// </summary>
-        internal EmptyReduction()
+        internal ParenthesizedReduction()
         {
         }
     }

@@ -7,7 +7,7 @@ using Microsoft.FSharp.Text.Parsing;
 /// </summary>
 public static partial class Parse
 {
-    internal sealed partial class DefaultAction : FSharpFunc<IParseState, object>
+    internal sealed partial class RecTokenAction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// any: REC any
@@ -21,7 +21,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction26 : FSharpFunc<IParseState, object>
+    internal sealed class ValTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -32,7 +32,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction27 : FSharpFunc<IParseState, object>
+    internal sealed class TypeTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -43,7 +43,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction28 : FSharpFunc<IParseState, object>
+    internal sealed class TTypeTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -54,7 +54,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction29 : FSharpFunc<IParseState, object>
+    internal sealed class EqualTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -65,7 +65,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction30 : FSharpFunc<IParseState, object>
+    internal sealed class BarTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -76,7 +76,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction31 : FSharpFunc<IParseState, object>
+    internal sealed class ArrowTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -87,7 +87,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction32 : FSharpFunc<IParseState, object>
+    internal sealed class TildeArrowTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -98,7 +98,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction33 : FSharpFunc<IParseState, object>
+    internal sealed class PlusTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -109,7 +109,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction34 : FSharpFunc<IParseState, object>
+    internal sealed class DollarTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -120,7 +120,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction35 : FSharpFunc<IParseState, object>
+    internal sealed class HashTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -131,7 +131,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction36 : FSharpFunc<IParseState, object>
+    internal sealed class HashDotTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -142,7 +142,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction37 : FSharpFunc<IParseState, object>
+    internal sealed class AscribedTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -153,7 +153,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction38 : FSharpFunc<IParseState, object>
+    internal sealed class UniverseTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -164,7 +164,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction39 : FSharpFunc<IParseState, object>
+    internal sealed class QualifierTokenAction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// any: QUALIFIER any. A token with a payload contributes its text.
@@ -178,7 +178,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction40 : FSharpFunc<IParseState, object>
+    internal sealed class StringTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -189,7 +189,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction41 : FSharpFunc<IParseState, object>
+    internal sealed class IntLiteralTokenAction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// any: LITINT any. A token with a payload contributes its text, the digits of the number.
@@ -203,7 +203,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction42 : FSharpFunc<IParseState, object>
+    internal sealed class IdentifierTokenAction : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -214,7 +214,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction43 : FSharpFunc<IParseState, object>
+    internal sealed class ExpListReduction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// exp: exp1s. The plain case: one expression stays as it is, any other list becomes an RList.
@@ -227,7 +227,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction44 : FSharpFunc<IParseState, object>
+    internal sealed class FunReduction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// exp: FUN binder1s RARROW exp gives RList [RFun; RList binders; body].
@@ -243,7 +243,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction45 : FSharpFunc<IParseState, object>
+    internal sealed class ArrowReduction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// exp: exp1s RARROW exp gives RList [RArrow; left; right], the tag at the operator. The
@@ -259,7 +259,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction46 : FSharpFunc<IParseState, object>
+    internal sealed class TildeArrowReduction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// exp: exp1s TILDERARROW exp.
@@ -274,7 +274,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction47 : FSharpFunc<IParseState, object>
+    internal sealed class DollarDollarReduction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// exp: DOLLARDOLLAR exp gives RList [RDollarDollar; operand].
@@ -288,7 +288,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction48 : FSharpFunc<IParseState, object>
+    internal sealed class PlusReduction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// exp: exp1s PLUS exp.
@@ -303,7 +303,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction49 : FSharpFunc<IParseState, object>
+    internal sealed class RefineReduction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// exp: exp1s LBRACE exp RBRACE, a refinement: RList [RRefine; refined; formula], the tag at the brace.
@@ -319,7 +319,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction50 : FSharpFunc<IParseState, object>
+    internal sealed class AscribedReduction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// exp: exp1s ASCRIBED exp.
@@ -334,7 +334,7 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed class Reduction51 : FSharpFunc<IParseState, object>
+    internal sealed class DecreasesReduction : FSharpFunc<IParseState, object>
     {
         /// <summary>
         /// exp: DECREASES exp.

@@ -523,10 +523,10 @@ public static partial class Parse
     }
 
     [System.Serializable]
-    internal sealed partial class DefaultAction : Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Text.Parsing.IParseState, object>
+    internal sealed partial class RecTokenAction : Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Text.Parsing.IParseState, object>
     {
         [System.Diagnostics.DebuggerNonUserCode]
-        internal DefaultAction()
+        internal RecTokenAction()
         {
         }
     }
