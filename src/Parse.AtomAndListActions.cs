@@ -32,18 +32,18 @@ public static partial class Parse
                 // a unit value at the opening location, and a non-empty list stays a list.
                 if (items.TailOrNull == null)
                 {
-                   result = ((object)(Ast.raw_exp.NewRUnitValue(_1)));
+                   result = Ast.raw_exp.NewRUnitValue(_1);
                 }
                 else
                 {
                    Ast.raw_exp x = _2;
-                   result = ((object)(x));
+                   result = x;
                 }
             }
             else
             {
                 Ast.raw_exp x = _2;
-                result = ((object)(x));
+                result = x;
             }
             return result;
         }
@@ -61,7 +61,7 @@ public static partial class Parse
             Ast.Location _1 = ((Ast.Location)(parseState.GetInput(1)));
             Ast.raw_exp _2 = ((Ast.raw_exp)(parseState.GetInput(2)));
             Ast.Location _3 = ((Ast.Location)(parseState.GetInput(3)));
-            return ((object)(Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Empty)));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Empty);
         }
     }
 
@@ -79,7 +79,7 @@ public static partial class Parse
             Ast.Location _2 = ((Ast.Location)(parseState.GetInput(2)));
             FSharpList<Ast.raw_exp> _3 = ((FSharpList<Ast.raw_exp>)(parseState.GetInput(3)));
             Ast.Location _4 = ((Ast.Location)(parseState.GetInput(4)));
-            return ((object)(Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(((Ast.raw_exp)(Ast.raw_exp.NewRAttributes(_2))), FSharpList<Ast.raw_exp>.Cons(((Ast.raw_exp)(Ast.raw_exp.NewRList(_3))), FSharpList<Ast.raw_exp>.Empty)))));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRAttributes(_2), FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRList(_3), FSharpList<Ast.raw_exp>.Empty)));
         }
     }
 
@@ -89,7 +89,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             Ast.Location _1 = ((Ast.Location)(parseState.GetInput(1)));
-            return ((object)(Ast.raw_exp.NewRSColon(_1)));
+            return Ast.raw_exp.NewRSColon(_1);
         }
     }
 
@@ -99,7 +99,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             Ast.Location _1 = ((Ast.Location)(parseState.GetInput(1)));
-            return ((object)(Ast.raw_exp.NewRMatch(_1)));
+            return Ast.raw_exp.NewRMatch(_1);
         }
     }
 
@@ -109,7 +109,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             Ast.Location _1 = ((Ast.Location)(parseState.GetInput(1)));
-            return ((object)(Ast.raw_exp.NewRWith(_1)));
+            return Ast.raw_exp.NewRWith(_1);
         }
     }
 
@@ -119,7 +119,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             Ast.Location _1 = ((Ast.Location)(parseState.GetInput(1)));
-            return ((object)(Ast.raw_exp.NewRBar(_1)));
+            return Ast.raw_exp.NewRBar(_1);
         }
     }
 
@@ -129,7 +129,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             Ast.Location _1 = ((Ast.Location)(parseState.GetInput(1)));
-            return ((object)(Ast.raw_exp.NewRType(_1)));
+            return Ast.raw_exp.NewRType(_1);
         }
     }
 
@@ -147,7 +147,7 @@ public static partial class Parse
             Ast.raw_exp _3 = ((Ast.raw_exp)(parseState.GetInput(3)));
             // The RType marker takes the location of the first symbol and comes first, so later
             // stages can read the head of the list as the keyword.
-            return ((object)(Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(((Ast.raw_exp)(Ast.raw_exp.NewRType(_1))), FSharpList<Ast.raw_exp>.Cons(_3, FSharpList<Ast.raw_exp>.Empty)))));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRType(_1), FSharpList<Ast.raw_exp>.Cons(_3, FSharpList<Ast.raw_exp>.Empty)));
         }
     }
 
@@ -158,7 +158,7 @@ public static partial class Parse
         {
             // The lexer supplies a tuple of the token location and the literal's text.
             Tuple<Ast.Location, string> _1 = ((Tuple<Ast.Location, string>)(parseState.GetInput(1)));
-            return ((object)(Ast.raw_exp.NewRString(_1.Item1, _1.Item2)));
+            return Ast.raw_exp.NewRString(_1.Item1, _1.Item2);
         }
     }
 
@@ -169,7 +169,7 @@ public static partial class Parse
         {
             // Integer literals arrive as BigInteger, so no range limit applies at this stage.
             Tuple<Ast.Location, BigInteger> _1 = ((Tuple<Ast.Location, BigInteger>)(parseState.GetInput(1)));
-            return ((object)(Ast.raw_exp.NewRInt(_1.Item1, _1.Item2)));
+            return Ast.raw_exp.NewRInt(_1.Item1, _1.Item2);
         }
     }
 
@@ -179,7 +179,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             Tuple<Ast.Location, string> _1 = ((Tuple<Ast.Location, string>)(parseState.GetInput(1)));
-            return ((object)(Ast.raw_exp.NewRId(_1.Item1, _1.Item2)));
+            return Ast.raw_exp.NewRId(_1.Item1, _1.Item2);
         }
     }
 
@@ -188,7 +188,7 @@ public static partial class Parse
     {
         public override object Invoke(IParseState parseState)
         {
-            return ((object)(FSharpList<Ast.raw_exp>.Empty));
+            return FSharpList<Ast.raw_exp>.Empty;
         }
     }
 
@@ -203,7 +203,7 @@ public static partial class Parse
         {
             Ast.raw_exp _1 = ((Ast.raw_exp)(parseState.GetInput(1)));
             FSharpList<Ast.raw_exp> _2 = ((FSharpList<Ast.raw_exp>)(parseState.GetInput(2)));
-            return ((object)(FSharpList<Ast.raw_exp>.Cons(_1, _2)));
+            return FSharpList<Ast.raw_exp>.Cons(_1, _2);
         }
     }
 
@@ -217,7 +217,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             FSharpList<Ast.raw_exp> _1 = ((FSharpList<Ast.raw_exp>)(parseState.GetInput(1)));
-            return ((object)(FSharpList<Ast.raw_exp>.Cons(((Ast.raw_exp)(Ast.raw_exp.NewRList(_1))), FSharpList<Ast.raw_exp>.Empty)));
+            return FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRList(_1), FSharpList<Ast.raw_exp>.Empty);
         }
     }
 
@@ -234,7 +234,7 @@ public static partial class Parse
             FSharpList<Ast.raw_exp> _1 = ((FSharpList<Ast.raw_exp>)(parseState.GetInput(1)));
             Ast.Location _2 = ((Ast.Location)(parseState.GetInput(2)));
             FSharpList<Ast.raw_exp> _3 = ((FSharpList<Ast.raw_exp>)(parseState.GetInput(3)));
-            return ((object)(FSharpList<Ast.raw_exp>.Cons(((Ast.raw_exp)(Ast.raw_exp.NewRList(_1))), _3)));
+            return FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRList(_1), _3);
         }
     }
 
@@ -244,7 +244,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             Ast.raw_exp _1 = ((Ast.raw_exp)(parseState.GetInput(1)));
-            return ((object)(FSharpList<Ast.raw_exp>.Cons(_1, FSharpList<Ast.raw_exp>.Empty)));
+            return FSharpList<Ast.raw_exp>.Cons(_1, FSharpList<Ast.raw_exp>.Empty);
         }
     }
 
@@ -260,7 +260,7 @@ public static partial class Parse
             Ast.raw_exp _1 = ((Ast.raw_exp)(parseState.GetInput(1)));
             Ast.Location _2 = ((Ast.Location)(parseState.GetInput(2)));
             FSharpList<Ast.raw_exp> _3 = ((FSharpList<Ast.raw_exp>)(parseState.GetInput(3)));
-            return ((object)(FSharpList<Ast.raw_exp>.Cons(_1, _3)));
+            return FSharpList<Ast.raw_exp>.Cons(_1, _3);
         }
     }
 
@@ -276,7 +276,7 @@ public static partial class Parse
             Ast.Location _1 = ((Ast.Location)(parseState.GetInput(1)));
             Ast.raw_exp _2 = ((Ast.raw_exp)(parseState.GetInput(2)));
             Ast.Location _3 = ((Ast.Location)(parseState.GetInput(3)));
-            return ((object)(_2));
+            return _2;
         }
     }
 
@@ -290,7 +290,7 @@ public static partial class Parse
         {
             Ast.Location _1 = ((Ast.Location)(parseState.GetInput(1)));
             Ast.raw_exp _2 = ((Ast.raw_exp)(parseState.GetInput(2)));
-            return ((object)(Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(((Ast.raw_exp)(Ast.raw_exp.NewRDollar(_1))), FSharpList<Ast.raw_exp>.Cons(_2, FSharpList<Ast.raw_exp>.Empty)))));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRDollar(_1), FSharpList<Ast.raw_exp>.Cons(_2, FSharpList<Ast.raw_exp>.Empty)));
         }
     }
 
@@ -304,7 +304,7 @@ public static partial class Parse
         {
             Ast.Location _1 = ((Ast.Location)(parseState.GetInput(1)));
             Ast.raw_exp _2 = ((Ast.raw_exp)(parseState.GetInput(2)));
-            return ((object)(Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(((Ast.raw_exp)(Ast.raw_exp.NewRHash(_1))), FSharpList<Ast.raw_exp>.Cons(_2, FSharpList<Ast.raw_exp>.Empty)))));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRHash(_1), FSharpList<Ast.raw_exp>.Cons(_2, FSharpList<Ast.raw_exp>.Empty)));
         }
     }
 
@@ -314,7 +314,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             Tuple<Ast.Location, string> _1 = ((Tuple<Ast.Location, string>)(parseState.GetInput(1)));
-            return ((object)(Ast.raw_exp.NewRId(_1.Item1, _1.Item2)));
+            return Ast.raw_exp.NewRId(_1.Item1, _1.Item2);
         }
     }
 
@@ -331,7 +331,7 @@ public static partial class Parse
             // The colon marker is placed first, then the identifier, then the bound type, giving
             // [RColon; RId; type]. Its location comes from the fourth symbol, while symbols two
             // and three carry nothing into the tree.
-            return ((object)(Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(((Ast.raw_exp)(Ast.raw_exp.NewRColon(_4))), FSharpList<Ast.raw_exp>.Cons(((Ast.raw_exp)(Ast.raw_exp.NewRId(_1.Item1, _1.Item2))), FSharpList<Ast.raw_exp>.Cons(_5, FSharpList<Ast.raw_exp>.Empty))))));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRColon(_4), FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRId(_1.Item1, _1.Item2), FSharpList<Ast.raw_exp>.Cons(_5, FSharpList<Ast.raw_exp>.Empty))));
         }
     }
 
@@ -347,7 +347,7 @@ public static partial class Parse
             Tuple<Ast.Location, string> _1 = ((Tuple<Ast.Location, string>)(parseState.GetInput(1)));
             Ast.Location _2 = ((Ast.Location)(parseState.GetInput(2)));
             Ast.raw_exp _3 = ((Ast.raw_exp)(parseState.GetInput(3)));
-            return ((object)(Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(((Ast.raw_exp)(Ast.raw_exp.NewRColon(_2))), FSharpList<Ast.raw_exp>.Cons(((Ast.raw_exp)(Ast.raw_exp.NewRId(_1.Item1, _1.Item2))), FSharpList<Ast.raw_exp>.Cons(_3, FSharpList<Ast.raw_exp>.Empty))))));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRColon(_2), FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRId(_1.Item1, _1.Item2), FSharpList<Ast.raw_exp>.Cons(_3, FSharpList<Ast.raw_exp>.Empty))));
         }
     }
 
@@ -356,7 +356,7 @@ public static partial class Parse
     {
         public override object Invoke(IParseState parseState)
         {
-            return ((object)(FSharpList<Ast.raw_exp>.Empty));
+            return FSharpList<Ast.raw_exp>.Empty;
         }
     }
 
@@ -367,7 +367,7 @@ public static partial class Parse
         {
             Ast.raw_exp _1 = ((Ast.raw_exp)(parseState.GetInput(1)));
             FSharpList<Ast.raw_exp> _2 = ((FSharpList<Ast.raw_exp>)(parseState.GetInput(2)));
-            return ((object)(FSharpList<Ast.raw_exp>.Cons(_1, _2)));
+            return FSharpList<Ast.raw_exp>.Cons(_1, _2);
         }
     }
 
@@ -376,7 +376,7 @@ public static partial class Parse
     {
         public override object Invoke(IParseState parseState)
         {
-            return ((object)(FSharpList<string>.Empty));
+            return FSharpList<string>.Empty;
         }
     }
 
@@ -389,7 +389,7 @@ public static partial class Parse
             FSharpList<string> _2 = ((FSharpList<string>)(parseState.GetInput(2)));
             // Only the string is kept; the token's location is discarded, so the resulting list
             // carries names without positions.
-            return ((object)(FSharpList<string>.Cons(_1.Item2, _2)));
+            return FSharpList<string>.Cons(_1.Item2, _2);
         }
     }
 
@@ -402,7 +402,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             Ast.Location _1 = ((Ast.Location)(parseState.GetInput(1)));
-            return ((object)(((FSharpList<string>)(parseState.GetInput(2)))));
+            return ((FSharpList<string>)(parseState.GetInput(2)));
         }
     }
 
@@ -416,7 +416,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             Ast.raw_exp _1 = ((Ast.raw_exp)(parseState.GetInput(1)));
-            return ((object)(FSharpList<object>.Empty));
+            return FSharpList<object>.Empty;
         }
     }
 
@@ -426,7 +426,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             Ast.Location _1 = ((Ast.Location)(parseState.GetInput(1)));
-            return ((object)(FSharpList<object>.Empty));
+            return FSharpList<object>.Empty;
         }
     }
 
@@ -435,7 +435,7 @@ public static partial class Parse
     {
         public override object Invoke(IParseState parseState)
         {
-            return ((object)(FSharpList<object>.Empty));
+            return FSharpList<object>.Empty;
         }
     }
 
@@ -450,7 +450,7 @@ public static partial class Parse
         {
             FSharpList<object> _1 = ((FSharpList<object>)(parseState.GetInput(1)));
             FSharpList<object> _2 = ((FSharpList<object>)(parseState.GetInput(2)));
-            return ((object)(Operators.op_Append(_1, _2)));
+            return Operators.op_Append(_1, _2);
         }
     }
 }

@@ -16,7 +16,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("rec", ast2);
+            return FSharpList<string>.Cons("rec", ast2);
         }
     }
 
@@ -27,7 +27,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("val", ast2);
+            return FSharpList<string>.Cons("val", ast2);
         }
     }
 
@@ -38,7 +38,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("type", ast2);
+            return FSharpList<string>.Cons("type", ast2);
         }
     }
 
@@ -49,7 +49,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("Type", ast2);
+            return FSharpList<string>.Cons("Type", ast2);
         }
     }
 
@@ -60,7 +60,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("=", ast2);
+            return FSharpList<string>.Cons("=", ast2);
         }
     }
 
@@ -71,7 +71,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("|", ast2);
+            return FSharpList<string>.Cons("|", ast2);
         }
     }
 
@@ -82,7 +82,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("->", ast2);
+            return FSharpList<string>.Cons("->", ast2);
         }
     }
 
@@ -93,7 +93,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("~>", ast2);
+            return FSharpList<string>.Cons("~>", ast2);
         }
     }
 
@@ -104,7 +104,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("+", ast2);
+            return FSharpList<string>.Cons("+", ast2);
         }
     }
 
@@ -115,7 +115,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("$", ast2);
+            return FSharpList<string>.Cons("$", ast2);
         }
     }
 
@@ -126,7 +126,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("#", ast2);
+            return FSharpList<string>.Cons("#", ast2);
         }
     }
 
@@ -137,7 +137,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("#.", ast2);
+            return FSharpList<string>.Cons("#.", ast2);
         }
     }
 
@@ -148,7 +148,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("<:", ast2);
+            return FSharpList<string>.Cons("<:", ast2);
         }
     }
 
@@ -159,7 +159,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("u#", ast2);
+            return FSharpList<string>.Cons("u#", ast2);
         }
     }
 
@@ -173,7 +173,7 @@ public static partial class Parse
         {
             System.Tuple<Ast.Location, string> ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<System.Tuple<Ast.Location, string>>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons(ast1.Item2, ast2);
+            return FSharpList<string>.Cons(ast1.Item2, ast2);
         }
     }
 
@@ -184,7 +184,7 @@ public static partial class Parse
         {
             System.Tuple<Ast.Location, string> ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<System.Tuple<Ast.Location, string>>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons(ast1.Item2, ast2);
+            return FSharpList<string>.Cons(ast1.Item2, ast2);
         }
     }
 
@@ -198,7 +198,7 @@ public static partial class Parse
         {
             System.Tuple<Ast.Location, System.Numerics.BigInteger> ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<System.Tuple<Ast.Location, System.Numerics.BigInteger>>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons(ast1.Item2.ToString(), ast2);
+            return FSharpList<string>.Cons(ast1.Item2.ToString(), ast2);
         }
     }
 
@@ -209,7 +209,7 @@ public static partial class Parse
         {
             System.Tuple<Ast.Location, string> ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<System.Tuple<Ast.Location, string>>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons(ast1.Item2, ast2);
+            return FSharpList<string>.Cons(ast1.Item2, ast2);
         }
     }
 
@@ -222,7 +222,7 @@ public static partial class Parse
         public override object Invoke(IParseState parseState)
         {
             FSharpList<Ast.raw_exp> exps = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
-            return (object)Parse.rlist_opt(exps);
+            return Parse.rlist_opt(exps);
         }
     }
 
@@ -238,7 +238,7 @@ public static partial class Parse
             FSharpList<Ast.raw_exp> binders = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(2));
             Ast.Location l2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(3));
             Ast.raw_exp body = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(4));
-            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRFun(l), FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRList(binders), FSharpList<Ast.raw_exp>.Cons(body, FSharpList<Ast.raw_exp>.Empty))));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRFun(l), FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRList(binders), FSharpList<Ast.raw_exp>.Cons(body, FSharpList<Ast.raw_exp>.Empty))));
         }
     }
 
@@ -254,7 +254,7 @@ public static partial class Parse
             FSharpList<Ast.raw_exp> left = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
             Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(2));
             Ast.raw_exp right = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(3));
-            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRArrow(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(left), FSharpList<Ast.raw_exp>.Cons(right, FSharpList<Ast.raw_exp>.Empty))));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRArrow(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(left), FSharpList<Ast.raw_exp>.Cons(right, FSharpList<Ast.raw_exp>.Empty))));
         }
     }
 
@@ -269,7 +269,7 @@ public static partial class Parse
             FSharpList<Ast.raw_exp> left = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
             Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(2));
             Ast.raw_exp right = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(3));
-            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRTildeArrow(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(left), FSharpList<Ast.raw_exp>.Cons(right, FSharpList<Ast.raw_exp>.Empty))));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRTildeArrow(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(left), FSharpList<Ast.raw_exp>.Cons(right, FSharpList<Ast.raw_exp>.Empty))));
         }
     }
 
@@ -283,7 +283,7 @@ public static partial class Parse
         {
             Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             Ast.raw_exp operand = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(2));
-            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRDollarDollar(l), FSharpList<Ast.raw_exp>.Cons(operand, FSharpList<Ast.raw_exp>.Empty)));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRDollarDollar(l), FSharpList<Ast.raw_exp>.Cons(operand, FSharpList<Ast.raw_exp>.Empty)));
         }
     }
 
@@ -298,7 +298,7 @@ public static partial class Parse
             FSharpList<Ast.raw_exp> left = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
             Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(2));
             Ast.raw_exp right = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(3));
-            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRPlus(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(left), FSharpList<Ast.raw_exp>.Cons(right, FSharpList<Ast.raw_exp>.Empty))));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRPlus(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(left), FSharpList<Ast.raw_exp>.Cons(right, FSharpList<Ast.raw_exp>.Empty))));
         }
     }
 
@@ -314,7 +314,7 @@ public static partial class Parse
             Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(2));
             Ast.raw_exp formula = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(3));
             Ast.Location l2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(4));
-            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRRefine(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(refined), FSharpList<Ast.raw_exp>.Cons(formula, FSharpList<Ast.raw_exp>.Empty))));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRRefine(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(refined), FSharpList<Ast.raw_exp>.Cons(formula, FSharpList<Ast.raw_exp>.Empty))));
         }
     }
 
@@ -329,7 +329,7 @@ public static partial class Parse
             FSharpList<Ast.raw_exp> left = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
             Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(2));
             Ast.raw_exp right = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(3));
-            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRAscribed(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(left), FSharpList<Ast.raw_exp>.Cons(right, FSharpList<Ast.raw_exp>.Empty))));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRAscribed(l), FSharpList<Ast.raw_exp>.Cons(Parse.rlist_opt(left), FSharpList<Ast.raw_exp>.Cons(right, FSharpList<Ast.raw_exp>.Empty))));
         }
     }
 
@@ -343,7 +343,7 @@ public static partial class Parse
         {
             Ast.Location l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             Ast.raw_exp operand = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(2));
-            return (object)Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRDecreases(l), FSharpList<Ast.raw_exp>.Cons(operand, FSharpList<Ast.raw_exp>.Empty)));
+            return Ast.raw_exp.NewRList(FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRDecreases(l), FSharpList<Ast.raw_exp>.Cons(operand, FSharpList<Ast.raw_exp>.Empty)));
         }
     }
 }

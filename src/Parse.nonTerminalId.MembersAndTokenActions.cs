@@ -149,7 +149,7 @@ public static partial class Parse
             // FsLexYacc reports a successful parse by throwing Accept with the final value. The
             // parse engine catches it and returns the value to the caller, so this method never
             // returns normally.
-            throw new Microsoft.FSharp.Text.Parsing.Accept((object)ast1);
+            throw new Microsoft.FSharp.Text.Parsing.Accept(ast1);
         }
     }
 
@@ -165,7 +165,7 @@ public static partial class Parse
             // The value is passed through unchanged, so this rule adds no text of its own. It is
             // used where one symbol simply stands for another.
             FSharpList<Ast.raw_exp> ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
-            return (object)ast1;
+            return ast1;
         }
     }
 
@@ -181,7 +181,7 @@ public static partial class Parse
             // This is the base case that ends every token list. The token actions cons onto it, so
             // any list they build ends in the empty list rather than null.
             FSharpList<string> ast1 = FSharpList<string>.Empty;
-            return (object)ast1;
+            return ast1;
         }
     }
 
@@ -198,7 +198,7 @@ public static partial class Parse
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
             // Consing the token text onto the front of the following list keeps the output in
             // source order. For example, "let" followed by ["x"; "="] gives ["let"; "x"; "="].
-            return (object)FSharpList<string>.Cons("let", ast2);
+            return FSharpList<string>.Cons("let", ast2);
         }
     }
 
@@ -213,7 +213,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("and", ast2);
+            return FSharpList<string>.Cons("and", ast2);
         }
     }
 
@@ -228,7 +228,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("in", ast2);
+            return FSharpList<string>.Cons("in", ast2);
         }
     }
 
@@ -243,7 +243,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("fun", ast2);
+            return FSharpList<string>.Cons("fun", ast2);
         }
     }
 
@@ -258,7 +258,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("match", ast2);
+            return FSharpList<string>.Cons("match", ast2);
         }
     }
 
@@ -273,7 +273,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("with", ast2);
+            return FSharpList<string>.Cons("with", ast2);
         }
     }
 
@@ -289,7 +289,7 @@ public static partial class Parse
             // "datacon" is emitted as plain text, just like the built-in keywords.
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("datacon", ast2);
+            return FSharpList<string>.Cons("datacon", ast2);
         }
     }
 
@@ -304,7 +304,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("attributes", ast2);
+            return FSharpList<string>.Cons("attributes", ast2);
         }
     }
 
@@ -319,7 +319,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("decreases", ast2);
+            return FSharpList<string>.Cons("decreases", ast2);
         }
     }
 
@@ -334,7 +334,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("(", ast2);
+            return FSharpList<string>.Cons("(", ast2);
         }
     }
 
@@ -349,7 +349,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons(")", ast2);
+            return FSharpList<string>.Cons(")", ast2);
         }
     }
 
@@ -364,7 +364,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("[", ast2);
+            return FSharpList<string>.Cons("[", ast2);
         }
     }
 
@@ -379,7 +379,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("]", ast2);
+            return FSharpList<string>.Cons("]", ast2);
         }
     }
 
@@ -394,7 +394,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("{", ast2);
+            return FSharpList<string>.Cons("{", ast2);
         }
     }
 
@@ -410,7 +410,7 @@ public static partial class Parse
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
             // "{:" is emitted as one two-character token, not as "{" followed by ":".
-            return (object)FSharpList<string>.Cons("{:", ast2);
+            return FSharpList<string>.Cons("{:", ast2);
         }
     }
 
@@ -425,7 +425,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("}", ast2);
+            return FSharpList<string>.Cons("}", ast2);
         }
     }
 
@@ -440,7 +440,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons("<", ast2);
+            return FSharpList<string>.Cons("<", ast2);
         }
     }
 
@@ -455,7 +455,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons(">", ast2);
+            return FSharpList<string>.Cons(">", ast2);
         }
     }
 
@@ -470,7 +470,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons(",", ast2);
+            return FSharpList<string>.Cons(",", ast2);
         }
     }
 
@@ -485,7 +485,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons(":", ast2);
+            return FSharpList<string>.Cons(":", ast2);
         }
     }
 
@@ -503,7 +503,7 @@ public static partial class Parse
             // which of the two tokens was matched. Only the grammar rule that ran tells them
             // apart.
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons(":", ast2);
+            return FSharpList<string>.Cons(":", ast2);
         }
     }
 
@@ -518,7 +518,7 @@ public static partial class Parse
         {
             Ast.Location ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(1));
             FSharpList<string> ast2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return (object)FSharpList<string>.Cons(";", ast2);
+            return FSharpList<string>.Cons(";", ast2);
         }
     }
 
