@@ -36,14 +36,12 @@ public static partial class Parse
                 }
                 else
                 {
-                   Ast.raw_exp x = _2;
-                   result = x;
+                   result = _2;
                 }
             }
             else
             {
-                Ast.raw_exp x = _2;
-                result = x;
+                result = _2;
             }
             return result;
         }

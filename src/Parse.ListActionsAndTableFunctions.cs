@@ -17,9 +17,7 @@ public static partial class Parse{
     public override object Invoke(IParseState parseState) { 
       // Input positions start at 1 for the first right-hand symbol; the list at position 1 becomes
       // this rule's value with nothing changed.
-      var exprs
-       =(Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Microsoft.FSharp.Collections.FSharpList<Ast.raw_exp>>(parseState.GetInput(1)));
-      return exprs;
+      return (Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Microsoft.FSharp.Collections.FSharpList<Ast.raw_exp>>(parseState.GetInput(1)));
     } 
   }
   [Serializable]

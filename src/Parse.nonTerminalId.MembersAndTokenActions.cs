@@ -164,8 +164,7 @@ public static partial class Parse
         {
             // The value is passed through unchanged, so this rule adds no text of its own. It is
             // used where one symbol simply stands for another.
-            FSharpList<Ast.raw_exp> ast1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
-            return ast1;
+            return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
         }
     }
 
@@ -180,8 +179,7 @@ public static partial class Parse
         {
             // This is the base case that ends every token list. The token actions cons onto it, so
             // any list they build ends in the empty list rather than null.
-            FSharpList<string> ast1 = FSharpList<string>.Empty;
-            return ast1;
+            return FSharpList<string>.Empty;
         }
     }
 
