@@ -282,12 +282,12 @@ public static partial class Parse
     }
 
     public static Microsoft.FSharp.Text.Parsing.Tables<Parse.token> tables() {
-        // Arguments are positional in the FsLexYacc Tables constructor order. 85 is the
-        // end-of-input tag, 86 is the number of terminals and 83 is the error terminal tag. These
-        // must agree with the tags that TokenTag reports and with the generated tables, or the
-        // engine will index the wrong rows. The tables object, including a fresh reductions array,
-        // is rebuilt on every call.
-        return new Microsoft.FSharp.Text.Parsing.Tables<Parse.token>(Parse._fsyacc_reductions(), 85, new Parse.TokenTag(), new Parse.TokenData(), Parse._fsyacc_actionTableElements, Parse._fsyacc_actionTableRowOffsets, Parse._fsyacc_reductionSymbolCounts, Parse._fsyacc_immediateActions, Parse._fsyacc_gotos, Parse._fsyacc_sparseGotoTableRowOffsets, Parse._fsyacc_stateToProdIdxsTableElements, Parse._fsyacc_stateToProdIdxsTableRowOffsets, Parse._fsyacc_productionToNonTerminalTable, new Parse.ParseErrorReporter(), 86, 83);
+        // Arguments are positional in the FsLexYacc Tables constructor order. _fsyacc_endOfInputTag
+        // (85) is the end-of-input tag, 86 is the number of terminals and _fsyacc_tagOfErrorTerminal
+        // (83) is the error terminal tag. These must agree with the tags that TokenTag reports and
+        // with the generated tables, or the engine will index the wrong rows. The tables object,
+        // including a fresh reductions array, is rebuilt on every call.
+        return new Microsoft.FSharp.Text.Parsing.Tables<Parse.token>(Parse._fsyacc_reductions(), Parse._fsyacc_endOfInputTag, new Parse.TokenTag(), new Parse.TokenData(), Parse._fsyacc_actionTableElements, Parse._fsyacc_actionTableRowOffsets, Parse._fsyacc_reductionSymbolCounts, Parse._fsyacc_immediateActions, Parse._fsyacc_gotos, Parse._fsyacc_sparseGotoTableRowOffsets, Parse._fsyacc_stateToProdIdxsTableElements, Parse._fsyacc_stateToProdIdxsTableRowOffsets, Parse._fsyacc_productionToNonTerminalTable, new Parse.ParseErrorReporter(), 86, Parse._fsyacc_tagOfErrorTerminal);
     }
 
     /// <summary>
