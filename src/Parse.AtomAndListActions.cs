@@ -135,7 +135,7 @@ public static partial class Parse
     internal sealed class TypeUniverseAction : FSharpFunc<IParseState, object>
     {
         /// <summary>
-        /// Builds the two-element list [RType; body]; the second symbol is only punctuation and is
+        /// Builds the two-element list [RType; body]; the UNIVERSE token in the second slot is
         /// ignored.
         /// </summary>
         public override object Invoke(IParseState parseState)

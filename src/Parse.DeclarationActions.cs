@@ -334,8 +334,7 @@ public static partial class Parse
         {
             Ast.Location openLoc = ReadInput<Ast.Location>(parseState, 1);
             FSharpList<Ast.raw_exp> items = ReadInput<FSharpList<Ast.raw_exp>>(parseState, 2);
-            // Only inputs 1 and 2 are read. The closing token, if the rule has one, contributes
-            // nothing, and the opening location is not kept either.
+            // The rule is "=" followed by the expressions, and the location of "=" is not kept.
             return Ast.raw_exp.NewRList(items);
         }
     }

@@ -252,9 +252,9 @@ public static partial class Parse
             Ast.Location l2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(2));
             Ast.Location l3 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.Location>(parseState.GetInput(3));
             Ast.raw_exp r = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Ast.raw_exp>(parseState.GetInput(4));
-            // A pattern without a binder list still yields three elements, with an empty RList in
+            // A pattern without a pattern list still yields three elements, with an empty RList in
             // the middle. This keeps the same shape as PatternListReduction, so consumers can
-            // always read the binders at index 1 and the body at index 2.
+            // always read the patterns at index 1 and the body at index 2.
             return Ast.raw_exp.NewRList(Microsoft.FSharp.Collections.FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRPattern(l), Microsoft.FSharp.Collections.FSharpList<Ast.raw_exp>.Cons(Ast.raw_exp.NewRList(Microsoft.FSharp.Collections.FSharpList<Ast.raw_exp>.Empty), Microsoft.FSharp.Collections.FSharpList<Ast.raw_exp>.Cons(r, Microsoft.FSharp.Collections.FSharpList<Ast.raw_exp>.Empty))));
         }
     }

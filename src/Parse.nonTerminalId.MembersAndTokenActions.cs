@@ -162,8 +162,8 @@ public static partial class Parse
         }
         public override object Invoke(Microsoft.FSharp.Text.Parsing.IParseState parseState)
         {
-            // The value is passed through unchanged, so this rule adds no text of its own. It is
-            // used where one symbol simply stands for another.
+            // start: decls EOF. The declarations at input 1 pass through unchanged; EOF carries
+            // no value and is not read.
             return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Ast.raw_exp>>(parseState.GetInput(1));
         }
     }
