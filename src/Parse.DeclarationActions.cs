@@ -332,7 +332,7 @@ public static partial class Parse
 
         public override object Invoke(IParseState parseState)
         {
-            Ast.Location openLoc = ReadInput<Ast.Location>(parseState, 1);
+            Ast.Location eqLoc = ReadInput<Ast.Location>(parseState, 1);
             FSharpList<Ast.raw_exp> items = ReadInput<FSharpList<Ast.raw_exp>>(parseState, 2);
             // The rule is "=" followed by the expressions, and the location of "=" is not kept.
             return Ast.raw_exp.NewRList(items);
