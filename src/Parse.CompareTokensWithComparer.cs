@@ -30,9 +30,9 @@ public static partial class Parse
             Parse.token.SCOLON scolon2 = (Parse.token.SCOLON) objTemp;
             Ast.Location loc1 = scolon1.item;
             Ast.Location loc2 = scolon2.item;
-            // The location is boxed to object because Location.CompareTo takes an object together
-            // with the comparer. The same pattern repeats in every case below.
-            return loc1.CompareTo((object) loc2, comp);
+            // Location.CompareTo takes the other location as an object together with the
+            // comparer. The same pattern repeats in every case below.
+            return loc1.CompareTo(loc2, comp);
           }
         case 2:
           {
@@ -40,7 +40,7 @@ public static partial class Parse
             Parse.token.ASCRIBED ascribed2 = (Parse.token.ASCRIBED) objTemp;
             Ast.Location loc1 = ascribed1.item;
             Ast.Location loc2 = ascribed2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 3:
           {
@@ -48,7 +48,7 @@ public static partial class Parse
             Parse.token.ByKeyword by2 = (Parse.token.ByKeyword) objTemp;
             Ast.Location loc1 = by1.item;
             Ast.Location loc2 = by2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 4:
           {
@@ -56,7 +56,7 @@ public static partial class Parse
             Parse.token.UNIVERSE universe2 = (Parse.token.UNIVERSE) objTemp;
             Ast.Location loc1 = universe1.item;
             Ast.Location loc2 = universe2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 5:
           {
@@ -64,7 +64,7 @@ public static partial class Parse
             Parse.token.ATTRIBUTES attributes2 = (Parse.token.ATTRIBUTES) objTemp;
             Ast.Location loc1 = attributes1.item;
             Ast.Location loc2 = attributes2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 6:
           {
@@ -72,7 +72,7 @@ public static partial class Parse
             Parse.token.PATTERN pattern2 = (Parse.token.PATTERN) objTemp;
             Ast.Location loc1 = pattern1.item;
             Ast.Location loc2 = pattern2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 7:
           {
@@ -87,7 +87,7 @@ public static partial class Parse
             Ast.Location loc2 = tuple5.Item1;
             string str2 = tuple5.Item2;
             // Position decides first. The text is compared only when the positions are equal.
-            int num = loc1.CompareTo((object) loc2, comp);
+            int num = loc1.CompareTo(loc2, comp);
             // Returning early on a nonzero result keeps position as the primary key. Moving the
             // text comparison ahead of it would change the order of every token pair of this kind.
             if (num != 0)
@@ -106,7 +106,7 @@ public static partial class Parse
             string str1 = tuple4.Item2;
             Ast.Location loc2 = tuple5.Item1;
             string str2 = tuple5.Item2;
-            int num = loc1.CompareTo((object) loc2, comp);
+            int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
             else
@@ -123,7 +123,7 @@ public static partial class Parse
             string str1 = tuple4.Item2;
             Ast.Location loc2 = tuple5.Item1;
             string str2 = tuple5.Item2;
-            int num = loc1.CompareTo((object) loc2, comp);
+            int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
             else
@@ -140,7 +140,7 @@ public static partial class Parse
             string str1 = tuple4.Item2;
             Ast.Location loc2 = tuple5.Item1;
             string str2 = tuple5.Item2;
-            int num = loc1.CompareTo((object) loc2, comp);
+            int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
             else
@@ -158,7 +158,7 @@ public static partial class Parse
             string str1 = tuple4.Item2;
             Ast.Location loc2 = tuple5.Item1;
             string str2 = tuple5.Item2;
-            int num = loc1.CompareTo((object) loc2, comp);
+            int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
             else
@@ -170,7 +170,7 @@ public static partial class Parse
             Parse.token.FORALL forall2 = (Parse.token.FORALL) objTemp;
             Ast.Location loc1 = forall1.item;
             Ast.Location loc2 = forall2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 13:
           {
@@ -178,7 +178,7 @@ public static partial class Parse
             Parse.token.EXISTS exists2 = (Parse.token.EXISTS) objTemp;
             Ast.Location loc1 = exists1.item;
             Ast.Location loc2 = exists2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 14:
           {
@@ -186,7 +186,7 @@ public static partial class Parse
             Parse.token.REQUIRES requires2 = (Parse.token.REQUIRES) objTemp;
             Ast.Location loc1 = requires1.item;
             Ast.Location loc2 = requires2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 15:
           {
@@ -194,7 +194,7 @@ public static partial class Parse
             Parse.token.ENSURES ensures2 = (Parse.token.ENSURES) objTemp;
             Ast.Location loc1 = ensures1.item;
             Ast.Location loc2 = ensures2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 16:
           {
@@ -202,7 +202,7 @@ public static partial class Parse
             Parse.token.IfKeyword @if2 = (Parse.token.IfKeyword) objTemp;
             Ast.Location loc1 = @if1.item;
             Ast.Location loc2 = @if2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 17:
           {
@@ -210,7 +210,7 @@ public static partial class Parse
             Parse.token.ASSERT @assert2 = (Parse.token.ASSERT) objTemp;
             Ast.Location loc1 = @assert1.item;
             Ast.Location loc2 = @assert2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 18:
           {
@@ -218,7 +218,7 @@ public static partial class Parse
             Parse.token.ASSUME assume2 = (Parse.token.ASSUME) objTemp;
             Ast.Location loc1 = assume1.item;
             Ast.Location loc2 = assume2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 19:
           {
@@ -226,7 +226,7 @@ public static partial class Parse
             Parse.token.DECREASES decreases2 = (Parse.token.DECREASES) objTemp;
             Ast.Location loc1 = decreases1.item;
             Ast.Location loc2 = decreases2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 20:
           {
@@ -234,7 +234,7 @@ public static partial class Parse
             Parse.token.COLON colon2 = (Parse.token.COLON) objTemp;
             Ast.Location loc1 = colon1.item;
             Ast.Location loc2 = colon2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 21:
           {
@@ -242,7 +242,7 @@ public static partial class Parse
             Parse.token.COLONBAR colonBar2 = (Parse.token.COLONBAR) objTemp;
             Ast.Location loc1 = colonBar1.item;
             Ast.Location loc2 = colonBar2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 22:
           {
@@ -250,7 +250,7 @@ public static partial class Parse
             Parse.token.SEMI semi2 = (Parse.token.SEMI) objTemp;
             Ast.Location loc1 = semi1.item;
             Ast.Location loc2 = semi2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 23:
           {
@@ -258,7 +258,7 @@ public static partial class Parse
             Parse.token.TYPE type2 = (Parse.token.TYPE) objTemp;
             Ast.Location loc1 = type1.item;
             Ast.Location loc2 = type2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 24:
           {
@@ -266,7 +266,7 @@ public static partial class Parse
             Parse.token.TTYPE ttype2 = (Parse.token.TTYPE) objTemp;
             Ast.Location loc1 = ttype1.item;
             Ast.Location loc2 = ttype2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 25:
           {
@@ -274,7 +274,7 @@ public static partial class Parse
             Parse.token.VAL val2 = (Parse.token.VAL) objTemp;
             Ast.Location loc1 = val1.item;
             Ast.Location loc2 = val2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 26:
           {
@@ -282,7 +282,7 @@ public static partial class Parse
             Parse.token.REC rec2 = (Parse.token.REC) objTemp;
             Ast.Location loc1 = rec1.item;
             Ast.Location loc2 = rec2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 27:
           {
@@ -290,7 +290,7 @@ public static partial class Parse
             Parse.token.AND and2 = (Parse.token.AND) objTemp;
             Ast.Location loc1 = and1.item;
             Ast.Location loc2 = and2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 28:
           {
@@ -298,7 +298,7 @@ public static partial class Parse
             Parse.token.DATACON datacon2 = (Parse.token.DATACON) objTemp;
             Ast.Location loc1 = datacon1.item;
             Ast.Location loc2 = datacon2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 29:
           {
@@ -306,7 +306,7 @@ public static partial class Parse
             Parse.token.VAR @var2 = (Parse.token.VAR) objTemp;
             Ast.Location loc1 = @var1.item;
             Ast.Location loc2 = @var2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 30:
           {
@@ -314,7 +314,7 @@ public static partial class Parse
             Parse.token.CONST const2 = (Parse.token.CONST) objTemp;
             Ast.Location loc1 = const1.item;
             Ast.Location loc2 = const2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 31:
           {
@@ -322,7 +322,7 @@ public static partial class Parse
             Parse.token.AXIOM axiom2 = (Parse.token.AXIOM) objTemp;
             Ast.Location loc1 = axiom1.item;
             Ast.Location loc2 = axiom2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 32:
           {
@@ -330,7 +330,7 @@ public static partial class Parse
             Parse.token.MODULE module2 = (Parse.token.MODULE) objTemp;
             Ast.Location loc1 = module1.item;
             Ast.Location loc2 = module2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 33:
           {
@@ -338,7 +338,7 @@ public static partial class Parse
             Parse.token.IMPORT import2 = (Parse.token.IMPORT) objTemp;
             Ast.Location loc1 = import1.item;
             Ast.Location loc2 = import2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 34:
           {
@@ -346,7 +346,7 @@ public static partial class Parse
             Parse.token.THEN then2 = (Parse.token.THEN) objTemp;
             Ast.Location loc1 = then1.item;
             Ast.Location loc2 = then2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 35:
           {
@@ -354,7 +354,7 @@ public static partial class Parse
             Parse.token.ELSE else2 = (Parse.token.ELSE) objTemp;
             Ast.Location loc1 = else1.item;
             Ast.Location loc2 = else2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 36:
           {
@@ -362,7 +362,7 @@ public static partial class Parse
             Parse.token.LetKeyword let2 = (Parse.token.LetKeyword) objTemp;
             Ast.Location loc1 = let1.item;
             Ast.Location loc2 = let2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 37:
           {
@@ -370,7 +370,7 @@ public static partial class Parse
             Parse.token.InKeyword in2 = (Parse.token.InKeyword) objTemp;
             Ast.Location loc1 = in1.item;
             Ast.Location loc2 = in2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 38:
           {
@@ -378,7 +378,7 @@ public static partial class Parse
             Parse.token.FunKeyword fun2 = (Parse.token.FunKeyword) objTemp;
             Ast.Location loc1 = fun1.item;
             Ast.Location loc2 = fun2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 39:
           {
@@ -386,7 +386,7 @@ public static partial class Parse
             Parse.token.MATCH match2 = (Parse.token.MATCH) objTemp;
             Ast.Location loc1 = match1.item;
             Ast.Location loc2 = match2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 40:
           {
@@ -394,7 +394,7 @@ public static partial class Parse
             Parse.token.WITH with2 = (Parse.token.WITH) objTemp;
             Ast.Location loc1 = with1.item;
             Ast.Location loc2 = with2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 41:
           {
@@ -402,7 +402,7 @@ public static partial class Parse
             Parse.token.ColonColon colonColon2 = (Parse.token.ColonColon) objTemp;
             Ast.Location loc1 = colonColon1.item;
             Ast.Location loc2 = colonColon2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 42:
           {
@@ -410,7 +410,7 @@ public static partial class Parse
             Parse.token.BAR bar2 = (Parse.token.BAR) objTemp;
             Ast.Location loc1 = bar1.item;
             Ast.Location loc2 = bar2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 43:
           {
@@ -418,7 +418,7 @@ public static partial class Parse
             Parse.token.RARROW rarrow2 = (Parse.token.RARROW) objTemp;
             Ast.Location loc1 = rarrow1.item;
             Ast.Location loc2 = rarrow2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 44:
           {
@@ -426,7 +426,7 @@ public static partial class Parse
             Parse.token.TILDERARROW tildeRArrow2 = (Parse.token.TILDERARROW) objTemp;
             Ast.Location loc1 = tildeRArrow1.item;
             Ast.Location loc2 = tildeRArrow2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 45:
           {
@@ -434,7 +434,7 @@ public static partial class Parse
             Parse.token.DOLLAR dollar2 = (Parse.token.DOLLAR) objTemp;
             Ast.Location loc1 = dollar1.item;
             Ast.Location loc2 = dollar2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 46:
           {
@@ -442,7 +442,7 @@ public static partial class Parse
             Parse.token.DOLLARDOLLAR dollarDollar2 = (Parse.token.DOLLARDOLLAR) objTemp;
             Ast.Location loc1 = dollarDollar1.item;
             Ast.Location loc2 = dollarDollar2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 47:
           {
@@ -450,7 +450,7 @@ public static partial class Parse
             Parse.token.HASH hash2 = (Parse.token.HASH) objTemp;
             Ast.Location loc1 = hash1.item;
             Ast.Location loc2 = hash2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 48:
           {
@@ -458,7 +458,7 @@ public static partial class Parse
             Parse.token.HASHDOT hashDot2 = (Parse.token.HASHDOT) objTemp;
             Ast.Location loc1 = hashDot1.item;
             Ast.Location loc2 = hashDot2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 49:
           {
@@ -466,7 +466,7 @@ public static partial class Parse
             Parse.token.LBRACKETAT lbracketAt2 = (Parse.token.LBRACKETAT) objTemp;
             Ast.Location loc1 = lbracketAt1.item;
             Ast.Location loc2 = lbracketAt2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 50:
           {
@@ -474,7 +474,7 @@ public static partial class Parse
             Parse.token.BACKSLASHSLASH backslashSlash2 = (Parse.token.BACKSLASHSLASH) objTemp;
             Ast.Location loc1 = backslashSlash1.item;
             Ast.Location loc2 = backslashSlash2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 51:
           {
@@ -482,7 +482,7 @@ public static partial class Parse
             Parse.token.AMPAMP ampAmp2 = (Parse.token.AMPAMP) objTemp;
             Ast.Location loc1 = ampAmp1.item;
             Ast.Location loc2 = ampAmp2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 52:
           {
@@ -490,7 +490,7 @@ public static partial class Parse
             Parse.token.BARBAR barBar2 = (Parse.token.BARBAR) objTemp;
             Ast.Location loc1 = barBar1.item;
             Ast.Location loc2 = barBar2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 53:
           {
@@ -498,7 +498,7 @@ public static partial class Parse
             Parse.token.LessEqualEqual ltEQEQ2 = (Parse.token.LessEqualEqual) objTemp;
             Ast.Location loc1 = ltEQEQ1.item;
             Ast.Location loc2 = ltEQEQ2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 54:
           {
@@ -506,7 +506,7 @@ public static partial class Parse
             Parse.token.EqualEqualGreater eqeqGT2 = (Parse.token.EqualEqualGreater) objTemp;
             Ast.Location loc1 = eqeqGT1.item;
             Ast.Location loc2 = eqeqGT2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 55:
           {
@@ -514,7 +514,7 @@ public static partial class Parse
             Parse.token.LessEqualEqualGreater ltEQEQGT2 = (Parse.token.LessEqualEqualGreater) objTemp;
             Ast.Location loc1 = ltEQEQGT1.item;
             Ast.Location loc2 = ltEQEQGT2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 56:
           {
@@ -522,7 +522,7 @@ public static partial class Parse
             Parse.token.PLUS plus2 = (Parse.token.PLUS) objTemp;
             Ast.Location loc1 = plus1.item;
             Ast.Location loc2 = plus2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 57:
           {
@@ -530,7 +530,7 @@ public static partial class Parse
             Parse.token.MINUS minus2 = (Parse.token.MINUS) objTemp;
             Ast.Location loc1 = minus1.item;
             Ast.Location loc2 = minus2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 58:
           {
@@ -538,7 +538,7 @@ public static partial class Parse
             Parse.token.STAR star2 = (Parse.token.STAR) objTemp;
             Ast.Location loc1 = star1.item;
             Ast.Location loc2 = star2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 59:
           {
@@ -546,7 +546,7 @@ public static partial class Parse
             Parse.token.SLASH slash2 = (Parse.token.SLASH) objTemp;
             Ast.Location loc1 = slash1.item;
             Ast.Location loc2 = slash2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 60:
           {
@@ -554,7 +554,7 @@ public static partial class Parse
             Parse.token.PERCENT percent2 = (Parse.token.PERCENT) objTemp;
             Ast.Location loc1 = percent1.item;
             Ast.Location loc2 = percent2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 61:
           {
@@ -562,7 +562,7 @@ public static partial class Parse
             Parse.token.Less lt2 = (Parse.token.Less) objTemp;
             Ast.Location loc1 = lt1.item;
             Ast.Location loc2 = lt2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 62:
           {
@@ -570,7 +570,7 @@ public static partial class Parse
             Parse.token.Greater gt2 = (Parse.token.Greater) objTemp;
             Ast.Location loc1 = gt1.item;
             Ast.Location loc2 = gt2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 63:
           {
@@ -578,7 +578,7 @@ public static partial class Parse
             Parse.token.Equal eq2 = (Parse.token.Equal) objTemp;
             Ast.Location loc1 = eq1.item;
             Ast.Location loc2 = eq2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 64:
           {
@@ -586,7 +586,7 @@ public static partial class Parse
             Parse.token.LessEqual le2 = (Parse.token.LessEqual) objTemp;
             Ast.Location loc1 = le1.item;
             Ast.Location loc2 = le2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 65:
           {
@@ -594,7 +594,7 @@ public static partial class Parse
             Parse.token.GreaterEqual ge2 = (Parse.token.GreaterEqual) objTemp;
             Ast.Location loc1 = ge1.item;
             Ast.Location loc2 = ge2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 66:
           {
@@ -602,7 +602,7 @@ public static partial class Parse
             Parse.token.EqualEqual eqeq2 = (Parse.token.EqualEqual) objTemp;
             Ast.Location loc1 = eqeq1.item;
             Ast.Location loc2 = eqeq2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 67:
           {
@@ -610,7 +610,7 @@ public static partial class Parse
             Parse.token.NotEqual ne2 = (Parse.token.NotEqual) objTemp;
             Ast.Location loc1 = ne1.item;
             Ast.Location loc2 = ne2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 68:
           {
@@ -618,7 +618,7 @@ public static partial class Parse
             Parse.token.BANG bang2 = (Parse.token.BANG) objTemp;
             Ast.Location loc1 = bang1.item;
             Ast.Location loc2 = bang2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 69:
           {
@@ -626,7 +626,7 @@ public static partial class Parse
             Parse.token.At at2 = (Parse.token.At) objTemp;
             Ast.Location loc1 = at1.item;
             Ast.Location loc2 = at2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 70:
           {
@@ -634,7 +634,7 @@ public static partial class Parse
             Parse.token.COMMA comma2 = (Parse.token.COMMA) objTemp;
             Ast.Location loc1 = comma1.item;
             Ast.Location loc2 = comma2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 71:
           {
@@ -642,7 +642,7 @@ public static partial class Parse
             Parse.token.DOT dot2 = (Parse.token.DOT) objTemp;
             Ast.Location loc1 = dot1.item;
             Ast.Location loc2 = dot2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 72:
           {
@@ -650,7 +650,7 @@ public static partial class Parse
             Parse.token.LBRACKET lbracket2 = (Parse.token.LBRACKET) objTemp;
             Ast.Location loc1 = lbracket1.item;
             Ast.Location loc2 = lbracket2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 73:
           {
@@ -658,7 +658,7 @@ public static partial class Parse
             Parse.token.RBRACKET rbracket2 = (Parse.token.RBRACKET) objTemp;
             Ast.Location loc1 = rbracket1.item;
             Ast.Location loc2 = rbracket2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 74:
           {
@@ -666,7 +666,7 @@ public static partial class Parse
             Parse.token.LBRACE lbrace2 = (Parse.token.LBRACE) objTemp;
             Ast.Location loc1 = lbrace1.item;
             Ast.Location loc2 = lbrace2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 75:
           {
@@ -674,7 +674,7 @@ public static partial class Parse
             Parse.token.RBRACE rbrace2 = (Parse.token.RBRACE) objTemp;
             Ast.Location loc1 = rbrace1.item;
             Ast.Location loc2 = rbrace2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 76:
           {
@@ -682,7 +682,7 @@ public static partial class Parse
             Parse.token.LPAREN lparen2 = (Parse.token.LPAREN) objTemp;
             Ast.Location loc1 = lparen1.item;
             Ast.Location loc2 = lparen2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 77:
           {
@@ -690,7 +690,7 @@ public static partial class Parse
             Parse.token.RPAREN rparen2 = (Parse.token.RPAREN) objTemp;
             Ast.Location loc1 = rparen1.item;
             Ast.Location loc2 = rparen2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 78:
           {
@@ -698,7 +698,7 @@ public static partial class Parse
             Parse.token.LBRACECOLON lbraceColon2 = (Parse.token.LBRACECOLON) objTemp;
             Ast.Location loc1 = lbraceColon1.item;
             Ast.Location loc2 = lbraceColon2.item;
-            return loc1.CompareTo((object) loc2, comp);
+            return loc1.CompareTo(loc2, comp);
           }
         case 79:
           {
@@ -712,7 +712,7 @@ public static partial class Parse
             bool flag1 = tuple5.Item2;
             Ast.Location loc2 = tuple6.Item1;
             bool flag2 = tuple6.Item2;
-            int num = loc1.CompareTo((object) loc2, comp);
+            int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
             // The booleans are mapped to 0 and 1 so that false sorts before true. At equal
@@ -736,7 +736,7 @@ public static partial class Parse
             string str1 = tuple4.Item2;
             Ast.Location loc2 = tuple5.Item1;
             string str2 = tuple5.Item2;
-            int num = loc1.CompareTo((object) loc2, comp);
+            int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
             else
@@ -754,7 +754,7 @@ public static partial class Parse
             BigInteger bigInteger1 = tuple5.Item2;
             Ast.Location loc2 = tuple6.Item1;
             BigInteger bigInteger2 = tuple6.Item2;
-            int num = loc1.CompareTo((object) loc2, comp);
+            int num = loc1.CompareTo(loc2, comp);
             // Location decides first. The number is compared only when both tokens sit at the same
             // position.
             if (num != 0)
@@ -774,7 +774,7 @@ public static partial class Parse
             string str1 = tuple4.Item2;
             Ast.Location loc2 = tuple5.Item1;
             string str2 = tuple5.Item2;
-            int num = loc1.CompareTo((object) loc2, comp);
+            int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
             else
