@@ -522,8 +522,8 @@ public static partial class Parse
             return ((Parse.token.LBRACECOLON) @this).item.Equals(((Parse.token.LBRACECOLON) obj).item);
             }
         // The literal and identifier cases use F# generic equality so that structured or nullable
-        // items compare by value. For LITREAL, whether two NaN values count as equal depends on
-        // that helper's equality semantics.
+        // items compare by value. LITREAL holds its source text, so two reals are equal only when
+        // written alike.
         case 79: {
             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(((Parse.token.LITBOOL) @this).item, ((Parse.token.LITBOOL) obj).item);
             }
