@@ -364,13 +364,13 @@ public static partial class Parse
 		}
 		if (_this.IsLITBOOL)
 		{
-			var tuple = ((Parse.token.LITBOOL) _this).item;
-			var tuple2 = ((Parse.token.LITBOOL) that).item;
+			var pair1 = ((Parse.token.LITBOOL) _this).item;
+			var pair2 = ((Parse.token.LITBOOL) that).item;
 			// The flag counts only once Item1 matches, so true against false at an equal Item1
 			// gives false.
-			if (tuple.Item1.Equals (tuple2.Item1, comp))
+			if (pair1.Item1.Equals (pair2.Item1, comp))
 			{
-				return tuple.Item2 == tuple2.Item2;
+				return pair1.Item2 == pair2.Item2;
 			}
 			return false;
 		}
@@ -386,13 +386,13 @@ public static partial class Parse
 		}
 		if (_this.IsLITINT)
 		{
-			var tuple3 = ((Parse.token.LITINT) _this).item;
-			var tuple4 = ((Parse.token.LITINT) that).item;
-			if (tuple3.Item1.Equals (tuple4.Item1, comp))
+			var pair1 = ((Parse.token.LITINT) _this).item;
+			var pair2 = ((Parse.token.LITINT) that).item;
+			if (pair1.Item1.Equals (pair2.Item1, comp))
 			{
 				// The value goes through F# generic equality with the same comp used for Item1,
 				// rather than ==, so the comparison follows whatever equality its type defines.
-				return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic (comp, tuple3.Item2, tuple4.Item2);
+				return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic (comp, pair1.Item2, pair2.Item2);
 			}
 			return false;
 		}

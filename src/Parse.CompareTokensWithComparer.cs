@@ -80,12 +80,12 @@ public static partial class Parse
             Parse.token.QUALIFIER qualifier2 = (Parse.token.QUALIFIER) other;
             // Tokens that carry text hold a (Location, string) tuple. Item1 is the position and
             // Item2 is the text.
-            Tuple<Ast.Location, string> tuple4 = qualifier1.item;
-            Tuple<Ast.Location, string> tuple5 = qualifier2.item;
-            Ast.Location loc1 = tuple4.Item1;
-            string str1 = tuple4.Item2;
-            Ast.Location loc2 = tuple5.Item1;
-            string str2 = tuple5.Item2;
+            Tuple<Ast.Location, string> pair1 = qualifier1.item;
+            Tuple<Ast.Location, string> pair2 = qualifier2.item;
+            Ast.Location loc1 = pair1.Item1;
+            string str1 = pair1.Item2;
+            Ast.Location loc2 = pair2.Item1;
+            string str2 = pair2.Item2;
             // Position decides first. The text is compared only when the positions are equal.
             int num = loc1.CompareTo(loc2, comp);
             // Returning early on a nonzero result keeps position as the primary key. Moving the
@@ -100,12 +100,12 @@ public static partial class Parse
             Parse.token.EFFECT effect1 = (Parse.token.EFFECT) _this;
             Parse.token.EFFECT effect2 = (Parse.token.EFFECT) other;
             // Same (Location, string) layout as QUALIFIER, with the same two-step ordering.
-            Tuple<Ast.Location, string> tuple4 = effect1.item;
-            Tuple<Ast.Location, string> tuple5 = effect2.item;
-            Ast.Location loc1 = tuple4.Item1;
-            string str1 = tuple4.Item2;
-            Ast.Location loc2 = tuple5.Item1;
-            string str2 = tuple5.Item2;
+            Tuple<Ast.Location, string> pair1 = effect1.item;
+            Tuple<Ast.Location, string> pair2 = effect2.item;
+            Ast.Location loc1 = pair1.Item1;
+            string str1 = pair1.Item2;
+            Ast.Location loc2 = pair2.Item1;
+            string str2 = pair2.Item2;
             int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
@@ -117,12 +117,12 @@ public static partial class Parse
             Parse.token.META meta1 = (Parse.token.META) _this;
             Parse.token.META meta2 = (Parse.token.META) other;
             // Same (Location, string) layout and ordering as the cases above.
-            Tuple<Ast.Location, string> tuple4 = meta1.item;
-            Tuple<Ast.Location, string> tuple5 = meta2.item;
-            Ast.Location loc1 = tuple4.Item1;
-            string str1 = tuple4.Item2;
-            Ast.Location loc2 = tuple5.Item1;
-            string str2 = tuple5.Item2;
+            Tuple<Ast.Location, string> pair1 = meta1.item;
+            Tuple<Ast.Location, string> pair2 = meta2.item;
+            Ast.Location loc1 = pair1.Item1;
+            string str1 = pair1.Item2;
+            Ast.Location loc2 = pair2.Item1;
+            string str2 = pair2.Item2;
             int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
@@ -134,12 +134,12 @@ public static partial class Parse
             Parse.token.RESET_OPTIONS resetOptions1 = (Parse.token.RESET_OPTIONS) _this;
             Parse.token.RESET_OPTIONS resetOptions2 = (Parse.token.RESET_OPTIONS) other;
             // Same (Location, string) layout and ordering as the cases above.
-            Tuple<Ast.Location, string> tuple4 = resetOptions1.item;
-            Tuple<Ast.Location, string> tuple5 = resetOptions2.item;
-            Ast.Location loc1 = tuple4.Item1;
-            string str1 = tuple4.Item2;
-            Ast.Location loc2 = tuple5.Item1;
-            string str2 = tuple5.Item2;
+            Tuple<Ast.Location, string> pair1 = resetOptions1.item;
+            Tuple<Ast.Location, string> pair2 = resetOptions2.item;
+            Ast.Location loc1 = pair1.Item1;
+            string str1 = pair1.Item2;
+            Ast.Location loc2 = pair2.Item1;
+            string str2 = pair2.Item2;
             int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
@@ -152,12 +152,12 @@ public static partial class Parse
             Parse.token.STRING @string2 = (Parse.token.STRING) other;
             // The string payload is compared by code unit, so two literals that differ only in
             // case or accent are still ordered against each other and never compare equal.
-            Tuple<Ast.Location, string> tuple4 = @string1.item;
-            Tuple<Ast.Location, string> tuple5 = @string2.item;
-            Ast.Location loc1 = tuple4.Item1;
-            string str1 = tuple4.Item2;
-            Ast.Location loc2 = tuple5.Item1;
-            string str2 = tuple5.Item2;
+            Tuple<Ast.Location, string> pair1 = @string1.item;
+            Tuple<Ast.Location, string> pair2 = @string2.item;
+            Ast.Location loc1 = pair1.Item1;
+            string str1 = pair1.Item2;
+            Ast.Location loc2 = pair2.Item1;
+            string str2 = pair2.Item2;
             int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
@@ -706,12 +706,12 @@ public static partial class Parse
             Parse.token.LITBOOL litBool2 = (Parse.token.LITBOOL) other;
             // The boolean literal carries a (Location, bool) tuple. The flag breaks ties only when
             // the positions match.
-            Tuple<Ast.Location, bool> tuple5 = litBool1.item;
-            Tuple<Ast.Location, bool> tuple6 = litBool2.item;
-            Ast.Location loc1 = tuple5.Item1;
-            bool flag1 = tuple5.Item2;
-            Ast.Location loc2 = tuple6.Item1;
-            bool flag2 = tuple6.Item2;
+            Tuple<Ast.Location, bool> pair1 = litBool1.item;
+            Tuple<Ast.Location, bool> pair2 = litBool2.item;
+            Ast.Location loc1 = pair1.Item1;
+            bool flag1 = pair1.Item2;
+            Ast.Location loc2 = pair2.Item1;
+            bool flag2 = pair2.Item2;
             int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
@@ -730,12 +730,12 @@ public static partial class Parse
             // The real literal is kept as its source text, so ties are broken by ordinal string
             // order and not by numeric value. For example, "10.0" sorts before "9.5" because '1'
             // is less than '9'.
-            Tuple<Ast.Location, string> tuple4 = litReal1.item;
-            Tuple<Ast.Location, string> tuple5 = litReal2.item;
-            Ast.Location loc1 = tuple4.Item1;
-            string str1 = tuple4.Item2;
-            Ast.Location loc2 = tuple5.Item1;
-            string str2 = tuple5.Item2;
+            Tuple<Ast.Location, string> pair1 = litReal1.item;
+            Tuple<Ast.Location, string> pair2 = litReal2.item;
+            Ast.Location loc1 = pair1.Item1;
+            string str1 = pair1.Item2;
+            Ast.Location loc2 = pair2.Item1;
+            string str2 = pair2.Item2;
             int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
@@ -748,12 +748,12 @@ public static partial class Parse
             Parse.token.LITINT litInt2 = (Parse.token.LITINT) other;
             // The integer literal carries an arbitrary-precision BigInteger, so values beyond the
             // 64-bit range still compare exactly.
-            Tuple<Ast.Location, BigInteger> tuple5 = litInt1.item;
-            Tuple<Ast.Location, BigInteger> tuple6 = litInt2.item;
-            Ast.Location loc1 = tuple5.Item1;
-            BigInteger bigInteger1 = tuple5.Item2;
-            Ast.Location loc2 = tuple6.Item1;
-            BigInteger bigInteger2 = tuple6.Item2;
+            Tuple<Ast.Location, BigInteger> pair1 = litInt1.item;
+            Tuple<Ast.Location, BigInteger> pair2 = litInt2.item;
+            Ast.Location loc1 = pair1.Item1;
+            BigInteger bigInteger1 = pair1.Item2;
+            Ast.Location loc2 = pair2.Item1;
+            BigInteger bigInteger2 = pair2.Item2;
             int num = loc1.CompareTo(loc2, comp);
             // Location decides first. The number is compared only when both tokens sit at the same
             // position.
@@ -768,12 +768,12 @@ public static partial class Parse
             Parse.token.Identifier id2 = (Parse.token.Identifier) other;
             // The identifier carries its name as a (Location, string) tuple and follows the same
             // location-then-ordinal rule.
-            Tuple<Ast.Location, string> tuple4 = id1.item;
-            Tuple<Ast.Location, string> tuple5 = id2.item;
-            Ast.Location loc1 = tuple4.Item1;
-            string str1 = tuple4.Item2;
-            Ast.Location loc2 = tuple5.Item1;
-            string str2 = tuple5.Item2;
+            Tuple<Ast.Location, string> pair1 = id1.item;
+            Tuple<Ast.Location, string> pair2 = id2.item;
+            Ast.Location loc1 = pair1.Item1;
+            string str1 = pair1.Item2;
+            Ast.Location loc2 = pair2.Item1;
+            string str2 = pair2.Item2;
             int num = loc1.CompareTo(loc2, comp);
             if (num != 0)
               return num;
